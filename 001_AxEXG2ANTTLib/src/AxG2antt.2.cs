@@ -1,0 +1,398 @@
+namespace AxEXG2ANTTLib
+{
+using System;
+using System.Windows.Forms;
+using System.Reflection;
+
+
+public partial class AxG2antt : AxHost
+{
+    /// <summary>
+    /// Each event stores its handlers in a delegate field and keeps no list of its own. Adding the
+    /// same handler twice makes it run twice and takes two removes to drop. Removing a handler that
+    /// was never added does nothing.
+    /// </summary>
+    public event _IG2anttEvents_AddItemEventHandler AddItem
+    {
+        add { ax += value; }
+        remove { ax -= value; }
+    }
+
+    public event _IG2anttEvents_RemoveItemEventHandler RemoveItem
+    {
+        add { ay += value; }
+        remove { ay -= value; }
+    }
+
+    public event _IG2anttEvents_ColumnClickEventHandler ColumnClick
+    {
+        add { az += value; }
+        remove { az -= value; }
+    }
+
+    public event _IG2anttEvents_CellImageClickEventHandler CellImageClick
+    {
+        add { ba += value; }
+        remove { ba -= value; }
+    }
+
+    public event _IG2anttEvents_CellStateChangedEventHandler CellStateChanged
+    {
+        add { bb += value; }
+        remove { bb -= value; }
+    }
+
+    public event EventHandler SelectionChanged
+    {
+        add { bc += value; }
+        remove { bc -= value; }
+    }
+
+    public event _IG2anttEvents_AddColumnEventHandler AddColumn
+    {
+        add { bd += value; }
+        remove { bd -= value; }
+    }
+
+    public event _IG2anttEvents_RemoveColumnEventHandler RemoveColumn
+    {
+        add { be += value; }
+        remove { be -= value; }
+    }
+
+    public event _IG2anttEvents_OversizeChangedEventHandler OversizeChanged
+    {
+        add { bf += value; }
+        remove { bf -= value; }
+    }
+
+    public event _IG2anttEvents_OffsetChangedEventHandler OffsetChanged
+    {
+        add { bg += value; }
+        remove { bg -= value; }
+    }
+
+    public event EventHandler RClick
+    {
+        add { bh += value; }
+        remove { bh -= value; }
+    }
+
+    public event _IG2anttEvents_FormatColumnEventHandler FormatColumn
+    {
+        add { bi += value; }
+        remove { bi -= value; }
+    }
+
+    public event _IG2anttEvents_BeforeExpandItemEventHandler BeforeExpandItem
+    {
+        add { bj += value; }
+        remove { bj -= value; }
+    }
+
+    public event _IG2anttEvents_AfterExpandItemEventHandler AfterExpandItem
+    {
+        add { bk += value; }
+        remove { bk -= value; }
+    }
+
+    public event _IG2anttEvents_ItemOleEventEventHandler ItemOleEvent
+    {
+        add { bl += value; }
+        remove { bl -= value; }
+    }
+
+    public event EventHandler LayoutChanged
+    {
+        add { bm += value; }
+        remove { bm -= value; }
+    }
+
+    public event _IG2anttEvents_HyperLinkClickEventHandler HyperLinkClick
+    {
+        add { bn += value; }
+        remove { bn -= value; }
+    }
+
+    public event EventHandler FilterChange
+    {
+        add { bo += value; }
+        remove { bo -= value; }
+    }
+
+    public event EventHandler FilterChanging
+    {
+        add { bp += value; }
+        remove { bp -= value; }
+    }
+
+    public event _IG2anttEvents_ToolTipEventHandler ToolTip
+    {
+        add { bq += value; }
+        remove { bq -= value; }
+    }
+
+
+    /// <summary>
+    /// The control's indexed properties have get_ and set_ method pairs here because C# cannot
+    /// declare a named property with parameters.
+    /// </summary>
+    public virtual object get_EventParam(int parameter)
+    {
+        // ocx stays null until the hosted control has been created. Every member checks it first,
+        // so a call made too early throws InvalidActiveXStateException instead of
+        // NullReferenceException.
+        if (this.ocx == null) 
+        {
+            // The exception names the member and says it was invoked as a method. Keep this string
+            // in step with the method name when renaming.
+            throw new AxHost.InvalidActiveXStateException("get_EventParam", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        object ret = ocx.get_EventParam(parameter);
+        return ret;
+    }
+
+    public virtual void set_EventParam(int parameter, object pVal)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("set_EventParam", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        ocx.set_EventParam(parameter, pVal);
+    }
+
+    public virtual string get_WordFromPoint(int x, int y, bool highlight)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("get_WordFromPoint", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        // Reflection lets Missing.Value fill the optional reserved argument. An error raised by
+        // the control comes back wrapped in TargetInvocationException, unlike the direct call in
+        // the four-argument overload. GetMethod returns null if no method has this name, and
+        // throws AmbiguousMatchException if the interface has more than one.
+        MethodInfo method = typeof(EXG2ANTTLib.IG2antt).GetMethod("get_WordFromPoint");
+        // The argument array must match the interface signature in count and order: three values
+        // plus Missing.Value for the reserved slot.
+        string ret = (string)method.Invoke(ocx, new object[]  { x, y, highlight, System.Reflection.Missing.Value });
+        return ret;
+    }
+
+    /// <summary>
+    /// reserved goes straight to the control, so callers who have no value should pass
+    /// Missing.Value, as the three-argument overload does.
+    /// </summary>
+    public virtual string get_WordFromPoint(int x, int y, bool highlight, object reserved)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("get_WordFromPoint", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        string ret = ocx.get_WordFromPoint(x, y, highlight, reserved);
+        return ret;
+    }
+
+    public virtual void DiscardValidateValue()
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("DiscardValidateValue", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        ocx.DiscardValidateValue();
+    }
+
+    public virtual void PutRes(int resHandle, EXG2ANTTLib.PutResEnum type)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("PutRes", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        ocx.PutRes(resHandle, type);
+    }
+
+    public virtual void set_ScrollThumbSize(EXG2ANTTLib.ScrollBarEnum scrollBar, int pVal)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("set_ScrollThumbSize", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        ocx.set_ScrollThumbSize(scrollBar, pVal);
+    }
+
+    /// <summary>
+    /// The result is only what the control returns. Nothing here checks source or reports why a
+    /// load failed.
+    /// </summary>
+    public virtual bool LoadXML(object source)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("LoadXML", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        bool ret = ocx.LoadXML(source);
+        return ret;
+    }
+
+    /// <summary>
+    /// destination is passed by ref, so the control may replace the caller's object. Callers must
+    /// pass a variable, not a value.
+    /// </summary>
+    public virtual bool SaveXML(ref object destination)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("SaveXML", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        bool ret = ocx.SaveXML(ref destination);
+        return ret;
+    }
+
+    public virtual string get_ScrollOrderParts(EXG2ANTTLib.ScrollBarEnum scrollBar)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("get_ScrollOrderParts", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        string ret = ocx.get_ScrollOrderParts(scrollBar);
+        return ret;
+    }
+
+    public virtual void set_ScrollOrderParts(EXG2ANTTLib.ScrollBarEnum scrollBar, string pVal)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("set_ScrollOrderParts", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        ocx.set_ScrollOrderParts(scrollBar, pVal);
+    }
+
+    public virtual string get_FormatAnchor(bool @new)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("get_FormatAnchor", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        string ret = ocx.get_FormatAnchor(@new);
+        return ret;
+    }
+
+    public virtual void set_FormatAnchor(bool @new, string pVal)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("set_FormatAnchor", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        ocx.set_FormatAnchor(@new, pVal);
+    }
+
+    public virtual string get_AnchorFromPoint(int x, int y)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("get_AnchorFromPoint", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        string ret = ocx.get_AnchorFromPoint(x, y);
+        return ret;
+    }
+
+    public virtual void ShowToolTip(string toolTip)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("ShowToolTip", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        // Same reflection pattern as get_WordFromPoint: errors arrive wrapped in
+        // TargetInvocationException, and a missing or overloaded name fails at GetMethod.
+        MethodInfo method = typeof(EXG2ANTTLib.IG2antt).GetMethod("ShowToolTip");
+        // Only toolTip is given; title, alignment, x and y are all passed as Missing.Value, so
+        // this takes five array entries.
+        method.Invoke(ocx, new object[]  { toolTip, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value });
+    }
+
+    /// <summary>
+    /// title, alignment, x and y are untyped so that callers can pass Missing.Value for any of
+    /// them.
+    /// </summary>
+    public virtual void ShowToolTip(string toolTip, object title, object alignment, object x, object y)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("ShowToolTip", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        ocx.ShowToolTip(toolTip, title, alignment, x, y);
+    }
+
+    public virtual EXG2ANTTLib.AlignmentEnum get_ScrollPartCaptionAlignment(EXG2ANTTLib.ScrollBarEnum scrollBar, EXG2ANTTLib.ScrollPartEnum part)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("get_ScrollPartCaptionAlignment", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        EXG2ANTTLib.AlignmentEnum ret = ocx.get_ScrollPartCaptionAlignment(scrollBar, part);
+        return ret;
+    }
+
+    public virtual void set_ScrollPartCaptionAlignment(EXG2ANTTLib.ScrollBarEnum scrollBar, EXG2ANTTLib.ScrollPartEnum part, EXG2ANTTLib.AlignmentEnum pVal)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("set_ScrollPartCaptionAlignment", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        ocx.set_ScrollPartCaptionAlignment(scrollBar, part, pVal);
+    }
+
+    public virtual object get_CopyTo()
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("get_CopyTo", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        // Reflected like the other short overloads, but no Missing.Value is used here.
+        MethodInfo method = typeof(EXG2ANTTLib.IG2antt).GetMethod("get_CopyTo");
+        // The file argument is an empty string, so the control always receives a string for file.
+        object ret = method.Invoke(ocx, new object[]  { ""});
+        return ret;
+    }
+
+    public virtual object get_CopyTo(string file)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("get_CopyTo", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        object ret = ocx.get_CopyTo(file);
+        return ret;
+    }
+
+    public virtual void Copy()
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("Copy", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        ocx.Copy();
+    }
+
+    public virtual object get_HTMLPicture(string key)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("get_HTMLPicture", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        object ret = ocx.get_HTMLPicture(key);
+        return ret;
+    }
+
+    /// <summary>
+    /// The let_ prefix is kept as it appears on the control's interface.
+    /// </summary>
+    public virtual void let_HTMLPicture(string key, object pVal)
+    {
+        if (this.ocx == null) 
+        {
+            throw new AxHost.InvalidActiveXStateException("let_HTMLPicture", AxHost.ActiveXInvokeKind.MethodInvoke);
+        }
+        ocx.let_HTMLPicture(key, pVal);
+    }
+}
+}

@@ -1,0 +1,9 @@
+namespace EXG2ANTTLib
+{
+    public enum NotesClipToEnum
+    {
+        exNotesClipNone,
+        exNotesClipToList,
+        exNotesClipToItems
+    }
+}

@@ -1,0 +1,8 @@
+namespace EXG2ANTTLib
+{
+    public enum PutResEnum
+    {
+        exPutResLoad = 1,
+        exPutResSave
+    }
+}

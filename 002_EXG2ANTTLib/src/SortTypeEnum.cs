@@ -1,0 +1,13 @@
+namespace EXG2ANTTLib
+{
+    public enum SortTypeEnum
+    {
+        SortString,
+        SortNumeric,
+        SortDate,
+        SortDateTime,
+        SortTime,
+        SortUserData,
+        SortUserDataString
+    }
+}

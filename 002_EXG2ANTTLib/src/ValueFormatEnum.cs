@@ -1,0 +1,9 @@
+namespace EXG2ANTTLib
+{
+    public enum ValueFormatEnum
+    {
+        exText,
+        exHTML,
+        exComputedField
+    }
+}
