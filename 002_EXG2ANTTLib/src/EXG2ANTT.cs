@@ -97,6 +97,42 @@ namespace EXG2ANTTLib {
         [System.Runtime.InteropServices.DispId(37)]
         public virtual extern int ReplaceIcon([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Icon, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
         
+        [System.Runtime.InteropServices.DispId(-520)]
+        public virtual extern AppearanceEnum Appearance
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(38)]
+        public virtual extern bool ShowImageList
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(39)]
+        public virtual extern bool SelectColumn
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(40)]
+        public virtual extern bool UseTabKey
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         /// <summary>
         /// DispId -523 is the standard OLE DISPID_PICTURE, so hosts that set the picture through
         /// the stock property reach this member.
@@ -106,18 +142,141 @@ namespace EXG2ANTTLib {
         [System.Runtime.InteropServices.DispId(-523)]
         public virtual extern void let_Picture([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp ppPicture);
         
+        [System.Runtime.InteropServices.DispId(-523)]
+        public virtual extern stdole.IPictureDisp Picture
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(41)]
+        public virtual extern PictureDisplayEnum PictureDisplay
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(42)]
+        public virtual extern BackModeEnum SelBackMode
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(43)]
+        public virtual extern uint HyperLinkColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(44)]
+        public virtual extern string Version
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(45)]
+        public virtual extern uint BackColorHeader
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(46)]
+        public virtual extern uint ForeColorHeader
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(47)]
         public virtual extern void ClearFilter();
+        
+        [System.Runtime.InteropServices.DispId(48)]
+        public virtual extern int FilterBarHeight
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(49)]
+        public virtual extern uint FilterBarForeColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(50)]
+        public virtual extern uint FilterBarBackColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.InteropServices.DispId(51)]
         public virtual extern void let_FilterBarFont([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")] stdole.IFontDisp ppFont);
         
+        [System.Runtime.InteropServices.DispId(51)]
+        public virtual extern stdole.IFontDisp FilterBarFont
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")]
+            set;
+        }
+        
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(52)]
         public virtual extern void ApplyFilter();
+        
+        [System.Runtime.InteropServices.DispId(53)]
+        public virtual extern uint BackColorAlternate
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(54)]
+        public virtual extern bool DetectAddNew
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
@@ -130,6 +289,82 @@ namespace EXG2ANTTLib {
         [System.Runtime.InteropServices.DispId(55)]
         public virtual extern void set_Description(DescriptionTypeEnum Type, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pVal);
         
+        [System.Runtime.InteropServices.DispId(56)]
+        public virtual extern string Template
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(57)]
+        public virtual extern int TemplateImages
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispId(58)]
+        public virtual extern bool AutoSearch
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(59)]
+        public virtual extern int HeaderHeight
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(-514)]
+        public virtual extern bool Enabled
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(60)]
+        public virtual extern string ASCIILower
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(61)]
+        public virtual extern string ASCIIUpper
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(62)]
+        public virtual extern bool ExpandOnDblClick
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         /// <summary>
         /// X and Y are in pixels, as the OLE_XPOS_PIXELS and OLE_YPOS_PIXELS aliases state, and not
         /// in twips.
@@ -140,8 +375,77 @@ namespace EXG2ANTTLib {
         public virtual extern int get_ColumnFromPoint([System.Runtime.InteropServices.ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        public virtual extern int get_ItemFromPoint([System.Runtime.InteropServices.ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y, out int ColIndex, out HitTestInfoEnum HitTestInfo);
+        
+        [System.Runtime.InteropServices.DispId(64)]
+        public virtual extern string FilterBarCaption
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(65)]
+        public virtual extern int ToolTipDelay
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(66)]
+        public virtual extern int ToolTipPopDelay
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(67)]
+        public virtual extern int ToolTipWidth
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(68)]
+        public virtual extern ScrollBarsEnum ScrollBars
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(69)]
+        public virtual extern uint GridLineColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(70)]
         public virtual extern void EnsureVisibleColumn([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Column);
+        
+        [System.Runtime.InteropServices.DispId(71)]
+        public virtual extern bool HideSelection
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
         
         /// <summary>
         /// Options and the return value are both VARIANTs, so the shape of what comes back is
@@ -152,12 +456,30 @@ namespace EXG2ANTTLib {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object GetItems([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Options);
         
+        [System.Runtime.InteropServices.DispId(73)]
+        public virtual extern double FilterBarDropDownHeight
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         /// <summary>
         /// ScrollTo is optional and goes across as a missing VARIANT when omitted.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(74)]
         public virtual extern void Scroll(ScrollEnum Type, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ScrollTo);
+        
+        [System.Runtime.InteropServices.DispId(75)]
+        public virtual extern bool ExpandOnSearch
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
@@ -168,6 +490,15 @@ namespace EXG2ANTTLib {
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.InteropServices.DispId(76)]
         public virtual extern void set_HasButtonsCustom([System.Runtime.InteropServices.In()] bool Expanded, [System.Runtime.InteropServices.In()] int pVal);
+        
+        [System.Runtime.InteropServices.DispId(77)]
+        public virtual extern bool ExpandOnKeys
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
         
         /// <summary>
         /// Vertical selects which scroll bar the position is read from. It shares DispId 78 with
@@ -183,10 +514,30 @@ namespace EXG2ANTTLib {
         [System.Runtime.InteropServices.DispId(78)]
         public virtual extern void set_ScrollPos(bool Vertical, [System.Runtime.InteropServices.In()] int pVal);
         
+        [System.Runtime.InteropServices.DispId(79)]
+        public virtual extern uint BackColorLevelHeader
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.InteropServices.DispId(80)]
         public virtual extern void let_PictureLevelHeader([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp ppPicture);
+        
+        [System.Runtime.InteropServices.DispId(80)]
+        public virtual extern stdole.IPictureDisp PictureLevelHeader
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.ComAliasName("stdole.IPictureDisp")]
+            set;
+        }
         
         /// <summary>
         /// The value crosses as OLE_COLOR, which is an unsigned 32-bit value. That is why it is
@@ -209,11 +560,11 @@ namespace EXG2ANTTLib {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(99)]
-        public virtual extern void Edit([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Options);
+        extern void IG2antt.Edit([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Options);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(103)]
-        public virtual extern void EditClose();
+        extern void IG2antt.EditClose();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
@@ -413,6 +764,33 @@ namespace EXG2ANTTLib {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         public virtual extern object get_CopyTo([System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string File);
         
+        [System.Runtime.InteropServices.DispId(143)]
+        public virtual extern bool AllowChartScrollHeader
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(-611)]
+        public virtual extern bool RightToLeft
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(144)]
+        public virtual extern bool ChartOnLeft
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         /// <summary>
         /// Parameter selects which argument of the event currently being raised is read or
         /// overwritten. Writing through set_EventParam changes what the control sees after the
@@ -429,6 +807,15 @@ namespace EXG2ANTTLib {
         [System.Runtime.InteropServices.DispId(145)]
         public virtual extern void set_EventParam([System.Runtime.InteropServices.In()] int Parameter, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pVal);
         
+        [System.Runtime.InteropServices.DispId(146)]
+        public virtual extern bool AntiAliasing
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         /// <summary>
         /// X and Y are pixel coordinates. Reserved is optional and goes across as a missing VARIANT
         /// when omitted.
@@ -439,9 +826,85 @@ namespace EXG2ANTTLib {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string get_WordFromPoint([System.Runtime.InteropServices.ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y, [System.Runtime.InteropServices.In()] bool Highlight, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Reserved);
         
+        [System.Runtime.InteropServices.DispId(148)]
+        public virtual extern bool FilterBarPromptVisible
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(149)]
+        public virtual extern FilterPromptEnum FilterBarPromptType
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(150)]
+        public virtual extern string FilterBarPrompt
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(151)]
+        public virtual extern object FilterBarPromptColumns
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(152)]
+        public virtual extern string FilterBarPromptPattern
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(153)]
+        public virtual extern GridLinesStyleEnum GridLineStyle
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(154)]
+        public virtual extern bool EnsureOnSort
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(155)]
         public virtual extern void DiscardValidateValue();
+        
+        [System.Runtime.InteropServices.DispId(156)]
+        public virtual extern int ResHandle
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         /// <summary>
         /// ResHandle is an int handle, so it is exactly 32 bits wide in both 32-bit and 64-bit
@@ -450,6 +913,174 @@ namespace EXG2ANTTLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(157)]
         public virtual extern void PutRes([System.Runtime.InteropServices.In()] int ResHandle, [System.Runtime.InteropServices.In()] PutResEnum Type);
+        
+        [System.Runtime.InteropServices.DispId(158)]
+        public virtual extern uint HotForeColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(159)]
+        public virtual extern uint HotBackColor
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(160)]
+        public virtual extern object TemplateDef
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispId(161)]
+        public virtual extern AutoDragEnum AutoDrag
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern event _IG2anttEvents_KeyDownEventHandler KeyDown;
+        
+        public virtual extern event _IG2anttEvents_KeyUpEventHandler KeyUp;
+        
+        public virtual extern event _IG2anttEvents_KeyPressEventHandler KeyPress;
+        
+        public virtual extern event _IG2anttEvents_ClickEventHandler Click;
+        
+        public virtual extern event _IG2anttEvents_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event _IG2anttEvents_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event _IG2anttEvents_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event _IG2anttEvents_DblClickEventHandler DblClick;
+        
+        public virtual extern event _IG2anttEvents_AddItemEventHandler AddItem;
+        
+        public virtual extern event _IG2anttEvents_RemoveItemEventHandler RemoveItem;
+        
+        public virtual extern event _IG2anttEvents_ColumnClickEventHandler ColumnClick;
+        
+        public virtual extern event _IG2anttEvents_CellImageClickEventHandler CellImageClick;
+        
+        public virtual extern event _IG2anttEvents_CellStateChangedEventHandler CellStateChanged;
+        
+        public virtual extern event _IG2anttEvents_SelectionChangedEventHandler SelectionChanged;
+        
+        public virtual extern event _IG2anttEvents_AddColumnEventHandler AddColumn;
+        
+        public virtual extern event _IG2anttEvents_RemoveColumnEventHandler RemoveColumn;
+        
+        public virtual extern event _IG2anttEvents_OversizeChangedEventHandler OversizeChanged;
+        
+        public virtual extern event _IG2anttEvents_OffsetChangedEventHandler OffsetChanged;
+        
+        public virtual extern event _IG2anttEvents_RClickEventHandler RClick;
+        
+        public virtual extern event _IG2anttEvents_FormatColumnEventHandler FormatColumn;
+        
+        public virtual extern event _IG2anttEvents_BeforeExpandItemEventHandler BeforeExpandItem;
+        
+        public virtual extern event _IG2anttEvents_AfterExpandItemEventHandler AfterExpandItem;
+        
+        public virtual extern event _IG2anttEvents_ItemOleEventEventHandler ItemOleEvent;
+        
+        public virtual extern event _IG2anttEvents_LayoutChangedEventHandler LayoutChanged;
+        
+        public virtual extern event _IG2anttEvents_HyperLinkClickEventHandler HyperLinkClick;
+        
+        public virtual extern event _IG2anttEvents_FilterChangeEventHandler FilterChange;
+        
+        public virtual extern event _IG2anttEvents_FilterChangingEventHandler FilterChanging;
+        
+        public virtual extern event _IG2anttEvents_ToolTipEventHandler ToolTip;
+        
+        public virtual extern event _IG2anttEvents_OLEDragOverEventHandler OLEDragOver;
+        
+        public virtual extern event _IG2anttEvents_OLEDragDropEventHandler OLEDragDrop;
+        
+        public virtual extern event _IG2anttEvents_OLEStartDragEventHandler OLEStartDrag;
+        
+        public virtual extern event _IG2anttEvents_OLECompleteDragEventHandler OLECompleteDrag;
+        
+        public virtual extern event _IG2anttEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        
+        public virtual extern event _IG2anttEvents_OLESetDataEventHandler OLESetData;
+        
+        public virtual extern event _IG2anttEvents_DateChangeEventHandler DateChange;
+        
+        public virtual extern event _IG2anttEvents_ChartStartChangingEventHandler ChartStartChanging;
+        
+        public virtual extern event _IG2anttEvents_ChartEndChangingEventHandler ChartEndChanging;
+        
+        public virtual extern event _IG2anttEvents_InsideZoomEventHandler InsideZoom;
+        
+        public virtual extern event _IG2anttEvents_BeforeDrawPartEventHandler BeforeDrawPart;
+        
+        public virtual extern event _IG2anttEvents_AfterDrawPartEventHandler AfterDrawPart;
+        
+        public virtual extern event _IG2anttEvents_SortEventHandler Sort;
+        
+        public virtual extern event _IG2anttEvents_EditEventHandler Edit;
+        
+        public virtual extern event _IG2anttEvents_ButtonClickEventHandler ButtonClick;
+        
+        public virtual extern event _IG2anttEvents_ChangeEventHandler Change;
+        
+        public virtual extern event _IG2anttEvents_ErrorEventHandler Error;
+        
+        public virtual extern event _IG2anttEvents_ValidateValueEventHandler ValidateValue;
+        
+        public virtual extern event _IG2anttEvents_UserEditorOpenEventHandler UserEditorOpen;
+        
+        public virtual extern event _IG2anttEvents_UserEditorCloseEventHandler UserEditorClose;
+        
+        public virtual extern event _IG2anttEvents_UserEditorOleEventEventHandler UserEditorOleEvent;
+        
+        public virtual extern event _IG2anttEvents_FocusChangedEventHandler FocusChanged;
+        
+        public virtual extern event _IG2anttEvents_EditOpenEventHandler EditOpen;
+        
+        public virtual extern event _IG2anttEvents_EditCloseEventHandler EditClose;
+        
+        public virtual extern event _IG2anttEvents_BarResizeEventHandler BarResize;
+        
+        public virtual extern event _IG2anttEvents_CreateBarEventHandler CreateBar;
+        
+        public virtual extern event _IG2anttEvents_AddLinkEventHandler AddLink;
+        
+        public virtual extern event _IG2anttEvents_ChartSelectionChangedEventHandler ChartSelectionChanged;
+        
+        public virtual extern event _IG2anttEvents_DateTimeChangedEventHandler DateTimeChanged;
+        
+        public virtual extern event _IG2anttEvents_BarParentChangeEventHandler BarParentChange;
+        
+        public virtual extern event _IG2anttEvents_OverviewZoomEventHandler OverviewZoom;
+        
+        public virtual extern event _IG2anttEvents_HistogramBoundsChangedEventHandler HistogramBoundsChanged;
+        
+        public virtual extern event _IG2anttEvents_AllowLinkEventHandler AllowLink;
+        
+        public virtual extern event _IG2anttEvents_BarResizingEventHandler BarResizing;
+        
+        public virtual extern event _IG2anttEvents_ScrollButtonClickEventHandler ScrollButtonClick;
+        
+        public virtual extern event _IG2anttEvents_AnchorClickEventHandler AnchorClick;
+        
+        public virtual extern event _IG2anttEvents_EventEventHandler Event;
     }
     
     /// <summary>

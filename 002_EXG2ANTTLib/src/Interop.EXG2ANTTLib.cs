@@ -6067,14 +6067,446 @@ namespace EXG2ANTTLib
         }
 
         /// <summary>
+        /// The finalizer runs the same clean-up as Dispose when the provider was never disposed.
+        /// </summary>
+        ~_IG2anttEvents_EventProvider()
+        {
+            this.ReleaseSinks();
+        }
+
+        /// <summary>
+        /// Unadvises every sink still in m_aEventSinkHelpers and releases the connection point.
+        /// It also runs on the finalizer thread, so no error may escape it.
+        /// </summary>
+        private void ReleaseSinks()
+        {
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((this.m_ConnectionPoint != null))
+                {
+                    foreach (_IG2anttEvents_SinkHelper eventSink in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    this.m_aEventSinkHelpers.Clear();
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+
+        /// <summary>
         /// 終了処理を実行し、ファイナライザの呼び出しを抑止します。
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            this.ReleaseSinks();
             // Once Dispose has run, the garbage collector is told not to call this object's
             // finalizer.
             System.GC.SuppressFinalize(this);
+        }
+
+        event _IG2anttEvents_KeyDownEventHandler _IG2anttEvents_Event.KeyDown
+        {
+            add { this.add_KeyDown(value); }
+            remove { this.remove_KeyDown(value); }
+        }
+
+        event _IG2anttEvents_KeyUpEventHandler _IG2anttEvents_Event.KeyUp
+        {
+            add { this.add_KeyUp(value); }
+            remove { this.remove_KeyUp(value); }
+        }
+
+        event _IG2anttEvents_KeyPressEventHandler _IG2anttEvents_Event.KeyPress
+        {
+            add { this.add_KeyPress(value); }
+            remove { this.remove_KeyPress(value); }
+        }
+
+        event _IG2anttEvents_ClickEventHandler _IG2anttEvents_Event.Click
+        {
+            add { this.add_Click(value); }
+            remove { this.remove_Click(value); }
+        }
+
+        event _IG2anttEvents_MouseMoveEventHandler _IG2anttEvents_Event.MouseMove
+        {
+            add { this.add_MouseMove(value); }
+            remove { this.remove_MouseMove(value); }
+        }
+
+        event _IG2anttEvents_MouseDownEventHandler _IG2anttEvents_Event.MouseDown
+        {
+            add { this.add_MouseDown(value); }
+            remove { this.remove_MouseDown(value); }
+        }
+
+        event _IG2anttEvents_MouseUpEventHandler _IG2anttEvents_Event.MouseUp
+        {
+            add { this.add_MouseUp(value); }
+            remove { this.remove_MouseUp(value); }
+        }
+
+        event _IG2anttEvents_DblClickEventHandler _IG2anttEvents_Event.DblClick
+        {
+            add { this.add_DblClick(value); }
+            remove { this.remove_DblClick(value); }
+        }
+
+        event _IG2anttEvents_AddItemEventHandler _IG2anttEvents_Event.AddItem
+        {
+            add { this.add_AddItem(value); }
+            remove { this.remove_AddItem(value); }
+        }
+
+        event _IG2anttEvents_RemoveItemEventHandler _IG2anttEvents_Event.RemoveItem
+        {
+            add { this.add_RemoveItem(value); }
+            remove { this.remove_RemoveItem(value); }
+        }
+
+        event _IG2anttEvents_ColumnClickEventHandler _IG2anttEvents_Event.ColumnClick
+        {
+            add { this.add_ColumnClick(value); }
+            remove { this.remove_ColumnClick(value); }
+        }
+
+        event _IG2anttEvents_CellImageClickEventHandler _IG2anttEvents_Event.CellImageClick
+        {
+            add { this.add_CellImageClick(value); }
+            remove { this.remove_CellImageClick(value); }
+        }
+
+        event _IG2anttEvents_CellStateChangedEventHandler _IG2anttEvents_Event.CellStateChanged
+        {
+            add { this.add_CellStateChanged(value); }
+            remove { this.remove_CellStateChanged(value); }
+        }
+
+        event _IG2anttEvents_SelectionChangedEventHandler _IG2anttEvents_Event.SelectionChanged
+        {
+            add { this.add_SelectionChanged(value); }
+            remove { this.remove_SelectionChanged(value); }
+        }
+
+        event _IG2anttEvents_AddColumnEventHandler _IG2anttEvents_Event.AddColumn
+        {
+            add { this.add_AddColumn(value); }
+            remove { this.remove_AddColumn(value); }
+        }
+
+        event _IG2anttEvents_RemoveColumnEventHandler _IG2anttEvents_Event.RemoveColumn
+        {
+            add { this.add_RemoveColumn(value); }
+            remove { this.remove_RemoveColumn(value); }
+        }
+
+        event _IG2anttEvents_OversizeChangedEventHandler _IG2anttEvents_Event.OversizeChanged
+        {
+            add { this.add_OversizeChanged(value); }
+            remove { this.remove_OversizeChanged(value); }
+        }
+
+        event _IG2anttEvents_OffsetChangedEventHandler _IG2anttEvents_Event.OffsetChanged
+        {
+            add { this.add_OffsetChanged(value); }
+            remove { this.remove_OffsetChanged(value); }
+        }
+
+        event _IG2anttEvents_RClickEventHandler _IG2anttEvents_Event.RClick
+        {
+            add { this.add_RClick(value); }
+            remove { this.remove_RClick(value); }
+        }
+
+        event _IG2anttEvents_FormatColumnEventHandler _IG2anttEvents_Event.FormatColumn
+        {
+            add { this.add_FormatColumn(value); }
+            remove { this.remove_FormatColumn(value); }
+        }
+
+        event _IG2anttEvents_BeforeExpandItemEventHandler _IG2anttEvents_Event.BeforeExpandItem
+        {
+            add { this.add_BeforeExpandItem(value); }
+            remove { this.remove_BeforeExpandItem(value); }
+        }
+
+        event _IG2anttEvents_AfterExpandItemEventHandler _IG2anttEvents_Event.AfterExpandItem
+        {
+            add { this.add_AfterExpandItem(value); }
+            remove { this.remove_AfterExpandItem(value); }
+        }
+
+        event _IG2anttEvents_ItemOleEventEventHandler _IG2anttEvents_Event.ItemOleEvent
+        {
+            add { this.add_ItemOleEvent(value); }
+            remove { this.remove_ItemOleEvent(value); }
+        }
+
+        event _IG2anttEvents_LayoutChangedEventHandler _IG2anttEvents_Event.LayoutChanged
+        {
+            add { this.add_LayoutChanged(value); }
+            remove { this.remove_LayoutChanged(value); }
+        }
+
+        event _IG2anttEvents_HyperLinkClickEventHandler _IG2anttEvents_Event.HyperLinkClick
+        {
+            add { this.add_HyperLinkClick(value); }
+            remove { this.remove_HyperLinkClick(value); }
+        }
+
+        event _IG2anttEvents_FilterChangeEventHandler _IG2anttEvents_Event.FilterChange
+        {
+            add { this.add_FilterChange(value); }
+            remove { this.remove_FilterChange(value); }
+        }
+
+        event _IG2anttEvents_FilterChangingEventHandler _IG2anttEvents_Event.FilterChanging
+        {
+            add { this.add_FilterChanging(value); }
+            remove { this.remove_FilterChanging(value); }
+        }
+
+        event _IG2anttEvents_ToolTipEventHandler _IG2anttEvents_Event.ToolTip
+        {
+            add { this.add_ToolTip(value); }
+            remove { this.remove_ToolTip(value); }
+        }
+
+        event _IG2anttEvents_OLEDragOverEventHandler _IG2anttEvents_Event.OLEDragOver
+        {
+            add { this.add_OLEDragOver(value); }
+            remove { this.remove_OLEDragOver(value); }
+        }
+
+        event _IG2anttEvents_OLEDragDropEventHandler _IG2anttEvents_Event.OLEDragDrop
+        {
+            add { this.add_OLEDragDrop(value); }
+            remove { this.remove_OLEDragDrop(value); }
+        }
+
+        event _IG2anttEvents_OLEStartDragEventHandler _IG2anttEvents_Event.OLEStartDrag
+        {
+            add { this.add_OLEStartDrag(value); }
+            remove { this.remove_OLEStartDrag(value); }
+        }
+
+        event _IG2anttEvents_OLECompleteDragEventHandler _IG2anttEvents_Event.OLECompleteDrag
+        {
+            add { this.add_OLECompleteDrag(value); }
+            remove { this.remove_OLECompleteDrag(value); }
+        }
+
+        event _IG2anttEvents_OLEGiveFeedbackEventHandler _IG2anttEvents_Event.OLEGiveFeedback
+        {
+            add { this.add_OLEGiveFeedback(value); }
+            remove { this.remove_OLEGiveFeedback(value); }
+        }
+
+        event _IG2anttEvents_OLESetDataEventHandler _IG2anttEvents_Event.OLESetData
+        {
+            add { this.add_OLESetData(value); }
+            remove { this.remove_OLESetData(value); }
+        }
+
+        event _IG2anttEvents_DateChangeEventHandler _IG2anttEvents_Event.DateChange
+        {
+            add { this.add_DateChange(value); }
+            remove { this.remove_DateChange(value); }
+        }
+
+        event _IG2anttEvents_ChartStartChangingEventHandler _IG2anttEvents_Event.ChartStartChanging
+        {
+            add { this.add_ChartStartChanging(value); }
+            remove { this.remove_ChartStartChanging(value); }
+        }
+
+        event _IG2anttEvents_ChartEndChangingEventHandler _IG2anttEvents_Event.ChartEndChanging
+        {
+            add { this.add_ChartEndChanging(value); }
+            remove { this.remove_ChartEndChanging(value); }
+        }
+
+        event _IG2anttEvents_InsideZoomEventHandler _IG2anttEvents_Event.InsideZoom
+        {
+            add { this.add_InsideZoom(value); }
+            remove { this.remove_InsideZoom(value); }
+        }
+
+        event _IG2anttEvents_BeforeDrawPartEventHandler _IG2anttEvents_Event.BeforeDrawPart
+        {
+            add { this.add_BeforeDrawPart(value); }
+            remove { this.remove_BeforeDrawPart(value); }
+        }
+
+        event _IG2anttEvents_AfterDrawPartEventHandler _IG2anttEvents_Event.AfterDrawPart
+        {
+            add { this.add_AfterDrawPart(value); }
+            remove { this.remove_AfterDrawPart(value); }
+        }
+
+        event _IG2anttEvents_SortEventHandler _IG2anttEvents_Event.Sort
+        {
+            add { this.add_Sort(value); }
+            remove { this.remove_Sort(value); }
+        }
+
+        event _IG2anttEvents_EditEventHandler _IG2anttEvents_Event.Edit
+        {
+            add { this.add_Edit(value); }
+            remove { this.remove_Edit(value); }
+        }
+
+        event _IG2anttEvents_ButtonClickEventHandler _IG2anttEvents_Event.ButtonClick
+        {
+            add { this.add_ButtonClick(value); }
+            remove { this.remove_ButtonClick(value); }
+        }
+
+        event _IG2anttEvents_ChangeEventHandler _IG2anttEvents_Event.Change
+        {
+            add { this.add_Change(value); }
+            remove { this.remove_Change(value); }
+        }
+
+        event _IG2anttEvents_ErrorEventHandler _IG2anttEvents_Event.Error
+        {
+            add { this.add_Error(value); }
+            remove { this.remove_Error(value); }
+        }
+
+        event _IG2anttEvents_ValidateValueEventHandler _IG2anttEvents_Event.ValidateValue
+        {
+            add { this.add_ValidateValue(value); }
+            remove { this.remove_ValidateValue(value); }
+        }
+
+        event _IG2anttEvents_UserEditorOpenEventHandler _IG2anttEvents_Event.UserEditorOpen
+        {
+            add { this.add_UserEditorOpen(value); }
+            remove { this.remove_UserEditorOpen(value); }
+        }
+
+        event _IG2anttEvents_UserEditorCloseEventHandler _IG2anttEvents_Event.UserEditorClose
+        {
+            add { this.add_UserEditorClose(value); }
+            remove { this.remove_UserEditorClose(value); }
+        }
+
+        event _IG2anttEvents_UserEditorOleEventEventHandler _IG2anttEvents_Event.UserEditorOleEvent
+        {
+            add { this.add_UserEditorOleEvent(value); }
+            remove { this.remove_UserEditorOleEvent(value); }
+        }
+
+        event _IG2anttEvents_FocusChangedEventHandler _IG2anttEvents_Event.FocusChanged
+        {
+            add { this.add_FocusChanged(value); }
+            remove { this.remove_FocusChanged(value); }
+        }
+
+        event _IG2anttEvents_EditOpenEventHandler _IG2anttEvents_Event.EditOpen
+        {
+            add { this.add_EditOpen(value); }
+            remove { this.remove_EditOpen(value); }
+        }
+
+        event _IG2anttEvents_EditCloseEventHandler _IG2anttEvents_Event.EditClose
+        {
+            add { this.add_EditClose(value); }
+            remove { this.remove_EditClose(value); }
+        }
+
+        event _IG2anttEvents_BarResizeEventHandler _IG2anttEvents_Event.BarResize
+        {
+            add { this.add_BarResize(value); }
+            remove { this.remove_BarResize(value); }
+        }
+
+        event _IG2anttEvents_CreateBarEventHandler _IG2anttEvents_Event.CreateBar
+        {
+            add { this.add_CreateBar(value); }
+            remove { this.remove_CreateBar(value); }
+        }
+
+        event _IG2anttEvents_AddLinkEventHandler _IG2anttEvents_Event.AddLink
+        {
+            add { this.add_AddLink(value); }
+            remove { this.remove_AddLink(value); }
+        }
+
+        event _IG2anttEvents_ChartSelectionChangedEventHandler _IG2anttEvents_Event.ChartSelectionChanged
+        {
+            add { this.add_ChartSelectionChanged(value); }
+            remove { this.remove_ChartSelectionChanged(value); }
+        }
+
+        event _IG2anttEvents_DateTimeChangedEventHandler _IG2anttEvents_Event.DateTimeChanged
+        {
+            add { this.add_DateTimeChanged(value); }
+            remove { this.remove_DateTimeChanged(value); }
+        }
+
+        event _IG2anttEvents_BarParentChangeEventHandler _IG2anttEvents_Event.BarParentChange
+        {
+            add { this.add_BarParentChange(value); }
+            remove { this.remove_BarParentChange(value); }
+        }
+
+        event _IG2anttEvents_OverviewZoomEventHandler _IG2anttEvents_Event.OverviewZoom
+        {
+            add { this.add_OverviewZoom(value); }
+            remove { this.remove_OverviewZoom(value); }
+        }
+
+        event _IG2anttEvents_HistogramBoundsChangedEventHandler _IG2anttEvents_Event.HistogramBoundsChanged
+        {
+            add { this.add_HistogramBoundsChanged(value); }
+            remove { this.remove_HistogramBoundsChanged(value); }
+        }
+
+        event _IG2anttEvents_AllowLinkEventHandler _IG2anttEvents_Event.AllowLink
+        {
+            add { this.add_AllowLink(value); }
+            remove { this.remove_AllowLink(value); }
+        }
+
+        event _IG2anttEvents_BarResizingEventHandler _IG2anttEvents_Event.BarResizing
+        {
+            add { this.add_BarResizing(value); }
+            remove { this.remove_BarResizing(value); }
+        }
+
+        event _IG2anttEvents_ScrollButtonClickEventHandler _IG2anttEvents_Event.ScrollButtonClick
+        {
+            add { this.add_ScrollButtonClick(value); }
+            remove { this.remove_ScrollButtonClick(value); }
+        }
+
+        event _IG2anttEvents_AnchorClickEventHandler _IG2anttEvents_Event.AnchorClick
+        {
+            add { this.add_AnchorClick(value); }
+            remove { this.remove_AnchorClick(value); }
+        }
+
+        event _IG2anttEvents_EventEventHandler _IG2anttEvents_Event.Event
+        {
+            add { this.add_Event(value); }
+            remove { this.remove_Event(value); }
         }
     }
 }
