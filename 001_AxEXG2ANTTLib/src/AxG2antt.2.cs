@@ -7,6 +7,49 @@ using System.Reflection;
 
 public partial class AxG2antt : AxHost
 {
+    // The backing delegate of each event below, under the name its Raise method reads.
+    private _IG2anttEvents_AddItemEventHandler AddItemEvent;
+    private _IG2anttEvents_RemoveItemEventHandler RemoveItemEvent;
+    private _IG2anttEvents_ColumnClickEventHandler ColumnClickEvent;
+    private _IG2anttEvents_CellImageClickEventHandler CellImageClickEvent;
+    private _IG2anttEvents_CellStateChangedEventHandler CellStateChangedEvent;
+    private EventHandler SelectionChangedEvent;
+    private _IG2anttEvents_AddColumnEventHandler AddColumnEvent;
+    private _IG2anttEvents_RemoveColumnEventHandler RemoveColumnEvent;
+    private _IG2anttEvents_OversizeChangedEventHandler OversizeChangedEvent;
+    private _IG2anttEvents_OffsetChangedEventHandler OffsetChangedEvent;
+    private EventHandler RClickEvent;
+    private _IG2anttEvents_FormatColumnEventHandler FormatColumnEvent;
+    private _IG2anttEvents_BeforeExpandItemEventHandler BeforeExpandItemEvent;
+    private _IG2anttEvents_AfterExpandItemEventHandler AfterExpandItemEvent;
+    private _IG2anttEvents_ItemOleEventEventHandler ItemOleEventEvent;
+    private EventHandler LayoutChangedEvent;
+    private _IG2anttEvents_HyperLinkClickEventHandler HyperLinkClickEvent;
+    private EventHandler FilterChangeEvent;
+    private EventHandler FilterChangingEvent;
+    private _IG2anttEvents_ToolTipEventHandler ToolTipEvent;
+    private _IG2anttEvents_ChartStartChangingEventHandler ChartStartChangingEvent;
+    private _IG2anttEvents_ChartEndChangingEventHandler ChartEndChangingEvent;
+    private _IG2anttEvents_InsideZoomEventHandler InsideZoomEvent;
+    private _IG2anttEvents_BeforeDrawPartEventHandler BeforeDrawPartEvent;
+    private _IG2anttEvents_AfterDrawPartEventHandler AfterDrawPartEvent;
+    private EventHandler SortEvent;
+    private _IG2anttEvents_ButtonClickEventHandler ButtonClickEvent;
+    private _IG2anttEvents_ChangeEventHandler ChangeEvent;
+    private _IG2anttEvents_ErrorEventHandler ErrorEvent;
+    private _IG2anttEvents_ValidateValueEventHandler ValidateValueEvent;
+    private _IG2anttEvents_UserEditorOpenEventHandler UserEditorOpenEvent;
+    private _IG2anttEvents_UserEditorCloseEventHandler UserEditorCloseEvent;
+    private _IG2anttEvents_UserEditorOleEventEventHandler UserEditorOleEventEvent;
+    private EventHandler FocusChangedEvent;
+    private EventHandler EditOpenEvent;
+    private EventHandler EditCloseEvtEvent;
+    private _IG2anttEvents_BarResizeEventHandler BarResizeEvent;
+    private _IG2anttEvents_CreateBarEventHandler CreateBarEvent;
+    private _IG2anttEvents_AddLinkEventHandler AddLinkEvent;
+    private EventHandler ChartSelectionChangedEvent;
+    private _IG2anttEvents_DblClickEventHandler DblClickEvent;
+
     /// <summary>
     /// Each event stores its handlers in a delegate field and keeps no list of its own. Adding the
     /// same handler twice makes it run twice and takes two removes to drop. Removing a handler that
@@ -14,122 +57,264 @@ public partial class AxG2antt : AxHost
     /// </summary>
     public event _IG2anttEvents_AddItemEventHandler AddItem
     {
-        add { ax += value; }
-        remove { ax -= value; }
+        add { AddItemEvent += value; }
+        remove { AddItemEvent -= value; }
     }
 
     public event _IG2anttEvents_RemoveItemEventHandler RemoveItem
     {
-        add { ay += value; }
-        remove { ay -= value; }
+        add { RemoveItemEvent += value; }
+        remove { RemoveItemEvent -= value; }
     }
 
     public event _IG2anttEvents_ColumnClickEventHandler ColumnClick
     {
-        add { az += value; }
-        remove { az -= value; }
+        add { ColumnClickEvent += value; }
+        remove { ColumnClickEvent -= value; }
     }
 
     public event _IG2anttEvents_CellImageClickEventHandler CellImageClick
     {
-        add { ba += value; }
-        remove { ba -= value; }
+        add { CellImageClickEvent += value; }
+        remove { CellImageClickEvent -= value; }
     }
 
     public event _IG2anttEvents_CellStateChangedEventHandler CellStateChanged
     {
-        add { bb += value; }
-        remove { bb -= value; }
+        add { CellStateChangedEvent += value; }
+        remove { CellStateChangedEvent -= value; }
     }
 
     public event EventHandler SelectionChanged
     {
-        add { bc += value; }
-        remove { bc -= value; }
+        add { SelectionChangedEvent += value; }
+        remove { SelectionChangedEvent -= value; }
     }
 
     public event _IG2anttEvents_AddColumnEventHandler AddColumn
     {
-        add { bd += value; }
-        remove { bd -= value; }
+        add { AddColumnEvent += value; }
+        remove { AddColumnEvent -= value; }
     }
 
     public event _IG2anttEvents_RemoveColumnEventHandler RemoveColumn
     {
-        add { be += value; }
-        remove { be -= value; }
+        add { RemoveColumnEvent += value; }
+        remove { RemoveColumnEvent -= value; }
     }
 
     public event _IG2anttEvents_OversizeChangedEventHandler OversizeChanged
     {
-        add { bf += value; }
-        remove { bf -= value; }
+        add { OversizeChangedEvent += value; }
+        remove { OversizeChangedEvent -= value; }
     }
 
     public event _IG2anttEvents_OffsetChangedEventHandler OffsetChanged
     {
-        add { bg += value; }
-        remove { bg -= value; }
+        add { OffsetChangedEvent += value; }
+        remove { OffsetChangedEvent -= value; }
     }
 
     public event EventHandler RClick
     {
-        add { bh += value; }
-        remove { bh -= value; }
+        add { RClickEvent += value; }
+        remove { RClickEvent -= value; }
     }
 
     public event _IG2anttEvents_FormatColumnEventHandler FormatColumn
     {
-        add { bi += value; }
-        remove { bi -= value; }
+        add { FormatColumnEvent += value; }
+        remove { FormatColumnEvent -= value; }
     }
 
     public event _IG2anttEvents_BeforeExpandItemEventHandler BeforeExpandItem
     {
-        add { bj += value; }
-        remove { bj -= value; }
+        add { BeforeExpandItemEvent += value; }
+        remove { BeforeExpandItemEvent -= value; }
     }
 
     public event _IG2anttEvents_AfterExpandItemEventHandler AfterExpandItem
     {
-        add { bk += value; }
-        remove { bk -= value; }
+        add { AfterExpandItemEvent += value; }
+        remove { AfterExpandItemEvent -= value; }
     }
 
     public event _IG2anttEvents_ItemOleEventEventHandler ItemOleEvent
     {
-        add { bl += value; }
-        remove { bl -= value; }
+        add { ItemOleEventEvent += value; }
+        remove { ItemOleEventEvent -= value; }
     }
 
     public event EventHandler LayoutChanged
     {
-        add { bm += value; }
-        remove { bm -= value; }
+        add { LayoutChangedEvent += value; }
+        remove { LayoutChangedEvent -= value; }
     }
 
     public event _IG2anttEvents_HyperLinkClickEventHandler HyperLinkClick
     {
-        add { bn += value; }
-        remove { bn -= value; }
+        add { HyperLinkClickEvent += value; }
+        remove { HyperLinkClickEvent -= value; }
     }
 
     public event EventHandler FilterChange
     {
-        add { bo += value; }
-        remove { bo -= value; }
+        add { FilterChangeEvent += value; }
+        remove { FilterChangeEvent -= value; }
     }
 
     public event EventHandler FilterChanging
     {
-        add { bp += value; }
-        remove { bp -= value; }
+        add { FilterChangingEvent += value; }
+        remove { FilterChangingEvent -= value; }
     }
 
     public event _IG2anttEvents_ToolTipEventHandler ToolTip
     {
-        add { bq += value; }
-        remove { bq -= value; }
+        add { ToolTipEvent += value; }
+        remove { ToolTipEvent -= value; }
+    }
+
+    public event _IG2anttEvents_ChartStartChangingEventHandler ChartStartChanging
+    {
+        add { ChartStartChangingEvent += value; }
+        remove { ChartStartChangingEvent -= value; }
+    }
+
+    public event _IG2anttEvents_ChartEndChangingEventHandler ChartEndChanging
+    {
+        add { ChartEndChangingEvent += value; }
+        remove { ChartEndChangingEvent -= value; }
+    }
+
+    public event _IG2anttEvents_InsideZoomEventHandler InsideZoom
+    {
+        add { InsideZoomEvent += value; }
+        remove { InsideZoomEvent -= value; }
+    }
+
+    public event _IG2anttEvents_BeforeDrawPartEventHandler BeforeDrawPart
+    {
+        add { BeforeDrawPartEvent += value; }
+        remove { BeforeDrawPartEvent -= value; }
+    }
+
+    public event _IG2anttEvents_AfterDrawPartEventHandler AfterDrawPart
+    {
+        add { AfterDrawPartEvent += value; }
+        remove { AfterDrawPartEvent -= value; }
+    }
+
+    public event EventHandler Sort
+    {
+        add { SortEvent += value; }
+        remove { SortEvent -= value; }
+    }
+
+    public event _IG2anttEvents_EditEventHandler EditEvent;
+
+    public event _IG2anttEvents_ButtonClickEventHandler ButtonClick
+    {
+        add { ButtonClickEvent += value; }
+        remove { ButtonClickEvent -= value; }
+    }
+
+    public event _IG2anttEvents_ChangeEventHandler Change
+    {
+        add { ChangeEvent += value; }
+        remove { ChangeEvent -= value; }
+    }
+
+    public event _IG2anttEvents_ErrorEventHandler Error
+    {
+        add { ErrorEvent += value; }
+        remove { ErrorEvent -= value; }
+    }
+
+    public event _IG2anttEvents_ValidateValueEventHandler ValidateValue
+    {
+        add { ValidateValueEvent += value; }
+        remove { ValidateValueEvent -= value; }
+    }
+
+    public event _IG2anttEvents_UserEditorOpenEventHandler UserEditorOpen
+    {
+        add { UserEditorOpenEvent += value; }
+        remove { UserEditorOpenEvent -= value; }
+    }
+
+    public event _IG2anttEvents_UserEditorCloseEventHandler UserEditorClose
+    {
+        add { UserEditorCloseEvent += value; }
+        remove { UserEditorCloseEvent -= value; }
+    }
+
+    public event _IG2anttEvents_UserEditorOleEventEventHandler UserEditorOleEvent
+    {
+        add { UserEditorOleEventEvent += value; }
+        remove { UserEditorOleEventEvent -= value; }
+    }
+
+    public event EventHandler FocusChanged
+    {
+        add { FocusChangedEvent += value; }
+        remove { FocusChangedEvent -= value; }
+    }
+
+    public event EventHandler EditOpen
+    {
+        add { EditOpenEvent += value; }
+        remove { EditOpenEvent -= value; }
+    }
+
+    public event EventHandler EditCloseEvent
+    {
+        add { EditCloseEvtEvent += value; }
+        remove { EditCloseEvtEvent -= value; }
+    }
+
+    public event _IG2anttEvents_BarResizeEventHandler BarResize
+    {
+        add { BarResizeEvent += value; }
+        remove { BarResizeEvent -= value; }
+    }
+
+    public event _IG2anttEvents_CreateBarEventHandler CreateBar
+    {
+        add { CreateBarEvent += value; }
+        remove { CreateBarEvent -= value; }
+    }
+
+    public event _IG2anttEvents_AddLinkEventHandler AddLink
+    {
+        add { AddLinkEvent += value; }
+        remove { AddLinkEvent -= value; }
+    }
+
+    public event EventHandler ChartSelectionChanged
+    {
+        add { ChartSelectionChangedEvent += value; }
+        remove { ChartSelectionChangedEvent -= value; }
+    }
+
+    public event _IG2anttEvents_KeyDownEventHandler KeyDownEvent;
+
+    public event _IG2anttEvents_KeyUpEventHandler KeyUpEvent;
+
+    public event _IG2anttEvents_KeyPressEventHandler KeyPressEvent;
+
+    public event EventHandler ClickEvent;
+
+    public event _IG2anttEvents_MouseMoveEventHandler MouseMoveEvent;
+
+    public event _IG2anttEvents_MouseDownEventHandler MouseDownEvent;
+
+    public event _IG2anttEvents_MouseUpEventHandler MouseUpEvent;
+
+    public event _IG2anttEvents_DblClickEventHandler DblClick
+    {
+        add { DblClickEvent += value; }
+        remove { DblClickEvent -= value; }
     }
 
 

@@ -8,6 +8,21 @@ namespace AxEXG2ANTTLib
     public partial class AxG2antt : System.Windows.Forms.AxHost
     {
         
+        private EXG2ANTTLib.IG2antt ocx;
+        
+        private AxG2anttEventMulticaster eventMulticaster;
+        
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        
+        /// <summary>
+        /// Creates the host for the control's CLSID. The control itself is created when the
+        /// host's handle is, and ocx stays null until then.
+        /// </summary>
+        public AxG2antt() : 
+                base("cd481f4d-2d25-4759-803f-752c568f53b7")
+        {
+        }
+        
         /// <summary>
         /// pVal is passed on as object, so its marshalling across COM depends on its runtime type.
         /// </summary>
@@ -1128,6 +1143,30 @@ namespace AxEXG2ANTTLib
             if ((this.HyperLinkClickEvent != null))
             {
                 this.HyperLinkClickEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnFilterChange(object sender, System.EventArgs e)
+        {
+            if ((this.FilterChangeEvent != null))
+            {
+                this.FilterChangeEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnFilterChanging(object sender, System.EventArgs e)
+        {
+            if ((this.FilterChangingEvent != null))
+            {
+                this.FilterChangingEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnToolTip(object sender, _IG2anttEvents_ToolTipEvent e)
+        {
+            if ((this.ToolTipEvent != null))
+            {
+                this.ToolTipEvent(sender, e);
             }
         }
     }

@@ -323,6 +323,24 @@ namespace AxEXG2ANTTLib
             }
         }
 
+        // The backing delegate of each event below, under the name its Raise method reads.
+        private _IG2anttEvents_DateTimeChangedEventHandler DateTimeChangedEvent;
+        private _IG2anttEvents_BarParentChangeEventHandler BarParentChangeEvent;
+        private System.EventHandler OverviewZoomEvent;
+        private _IG2anttEvents_HistogramBoundsChangedEventHandler HistogramBoundsChangedEvent;
+        private _IG2anttEvents_AllowLinkEventHandler AllowLinkEvent;
+        private _IG2anttEvents_BarResizingEventHandler BarResizingEvent;
+        private _IG2anttEvents_ScrollButtonClickEventHandler ScrollButtonClickEvent;
+        private _IG2anttEvents_AnchorClickEventHandler AnchorClickEvent;
+        private _IG2anttEvents_EventEventHandler EventEvent;
+        private _IG2anttEvents_OLEDragOverEventHandler OLEDragOverEvent;
+        private _IG2anttEvents_OLEDragDropEventHandler OLEDragDropEvent;
+        private _IG2anttEvents_OLEStartDragEventHandler OLEStartDragEvent;
+        private _IG2anttEvents_OLECompleteDragEventHandler OLECompleteDragEvent;
+        private _IG2anttEvents_OLEGiveFeedbackEventHandler OLEGiveFeedbackEvent;
+        private _IG2anttEvents_OLESetDataEventHandler OLESetDataEvent;
+        private System.EventHandler DateChangeEvent;
+
         /// <summary>
         /// Each event stores its handlers in a backing field through add and remove. Adding null
         /// leaves the handler list unchanged. Removing a handler that was never added does nothing.
@@ -330,14 +348,14 @@ namespace AxEXG2ANTTLib
         /// </summary>
         public event _IG2anttEvents_DateTimeChangedEventHandler DateTimeChanged
         {
-            add { this.a += value; }
-            remove { this.a -= value; }
+            add { this.DateTimeChangedEvent += value; }
+            remove { this.DateTimeChangedEvent -= value; }
         }
 
         public event _IG2anttEvents_BarParentChangeEventHandler BarParentChange
         {
-            add { this.b += value; }
-            remove { this.b -= value; }
+            add { this.BarParentChangeEvent += value; }
+            remove { this.BarParentChangeEvent -= value; }
         }
 
         /// <summary>
@@ -346,44 +364,44 @@ namespace AxEXG2ANTTLib
         /// </summary>
         public event System.EventHandler OverviewZoom
         {
-            add { this.c += value; }
-            remove { this.c -= value; }
+            add { this.OverviewZoomEvent += value; }
+            remove { this.OverviewZoomEvent -= value; }
         }
 
         public event _IG2anttEvents_HistogramBoundsChangedEventHandler HistogramBoundsChanged
         {
-            add { this.d += value; }
-            remove { this.d -= value; }
+            add { this.HistogramBoundsChangedEvent += value; }
+            remove { this.HistogramBoundsChangedEvent -= value; }
         }
 
         public event _IG2anttEvents_AllowLinkEventHandler AllowLink
         {
-            add { this.f += value; }
-            remove { this.f -= value; }
+            add { this.AllowLinkEvent += value; }
+            remove { this.AllowLinkEvent -= value; }
         }
 
         public event _IG2anttEvents_BarResizingEventHandler BarResizing
         {
-            add { this.g += value; }
-            remove { this.g -= value; }
+            add { this.BarResizingEvent += value; }
+            remove { this.BarResizingEvent -= value; }
         }
 
         public event _IG2anttEvents_ScrollButtonClickEventHandler ScrollButtonClick
         {
-            add { this.h += value; }
-            remove { this.h -= value; }
+            add { this.ScrollButtonClickEvent += value; }
+            remove { this.ScrollButtonClickEvent -= value; }
         }
 
         public event _IG2anttEvents_AnchorClickEventHandler AnchorClick
         {
-            add { this.i += value; }
-            remove { this.i -= value; }
+            add { this.AnchorClickEvent += value; }
+            remove { this.AnchorClickEvent -= value; }
         }
 
         public event _IG2anttEvents_EventEventHandler Event
         {
-            add { this.j += value; }
-            remove { this.j -= value; }
+            add { this.EventEvent += value; }
+            remove { this.EventEvent -= value; }
         }
 
         /// <summary>
@@ -392,38 +410,38 @@ namespace AxEXG2ANTTLib
         /// </summary>
         public event _IG2anttEvents_OLEDragOverEventHandler OLEDragOver
         {
-            add { this.k += value; }
-            remove { this.k -= value; }
+            add { this.OLEDragOverEvent += value; }
+            remove { this.OLEDragOverEvent -= value; }
         }
 
         public event _IG2anttEvents_OLEDragDropEventHandler OLEDragDrop
         {
-            add { this.l += value; }
-            remove { this.l -= value; }
+            add { this.OLEDragDropEvent += value; }
+            remove { this.OLEDragDropEvent -= value; }
         }
 
         public event _IG2anttEvents_OLEStartDragEventHandler OLEStartDrag
         {
-            add { this.m += value; }
-            remove { this.m -= value; }
+            add { this.OLEStartDragEvent += value; }
+            remove { this.OLEStartDragEvent -= value; }
         }
 
         public event _IG2anttEvents_OLECompleteDragEventHandler OLECompleteDrag
         {
-            add { this.n += value; }
-            remove { this.n -= value; }
+            add { this.OLECompleteDragEvent += value; }
+            remove { this.OLECompleteDragEvent -= value; }
         }
 
         public event _IG2anttEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback
         {
-            add { this.o += value; }
-            remove { this.o -= value; }
+            add { this.OLEGiveFeedbackEvent += value; }
+            remove { this.OLEGiveFeedbackEvent -= value; }
         }
 
         public event _IG2anttEvents_OLESetDataEventHandler OLESetData
         {
-            add { this.p += value; }
-            remove { this.p -= value; }
+            add { this.OLESetDataEvent += value; }
+            remove { this.OLESetDataEvent -= value; }
         }
 
         /// <summary>
@@ -432,8 +450,8 @@ namespace AxEXG2ANTTLib
         /// </summary>
         public event System.EventHandler DateChange
         {
-            add { this.q += value; }
-            remove { this.q -= value; }
+            add { this.DateChangeEvent += value; }
+            remove { this.DateChangeEvent -= value; }
         }
     }
 }
