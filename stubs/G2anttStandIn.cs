@@ -34,14 +34,17 @@ namespace EXG2ANTTLib.StandIn
         public readonly List<KeyValuePair<string, object[]>> Calls = new List<KeyValuePair<string, object[]>>();
 
         /// <summary>
-        /// Hands an event to every advised sink, as the control does when its user acts.
+        /// Hands an event to every advised sink, as the control does when its user acts, and
+        /// says how many sinks it reached.
         /// </summary>
-        public void Raise(System.Action<_IG2anttEvents> call)
+        public int Raise(System.Action<_IG2anttEvents> call)
         {
-            foreach (_IG2anttEvents sink in new List<_IG2anttEvents>(this.sinks.Values))
+            List<_IG2anttEvents> advised = new List<_IG2anttEvents>(this.sinks.Values);
+            foreach (_IG2anttEvents sink in advised)
             {
                 call(sink);
             }
+            return advised.Count;
         }
 
         private void Record(string member, params object[] arguments)
