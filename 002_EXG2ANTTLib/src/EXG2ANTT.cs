@@ -556,7 +556,9 @@ namespace EXG2ANTTLib {
         public virtual extern void set_Background([System.Runtime.InteropServices.In()] BackgroundPartEnum Part, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint pVal);
         
         /// <summary>
-        /// Options is optional and goes across as a missing VARIANT when omitted.
+        /// Options is optional and goes across as a missing VARIANT when omitted. Edit and
+        /// EditClose are implemented explicitly: the class's Edit and EditClose events take the
+        /// plain names, and C# lets no extern event be implemented explicitly.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(99)]
