@@ -23,7 +23,7 @@ namespace AxEXG2ANTTLib
             get
             {
                 // The control instance stays null until the ActiveX control has been created.
-                // Every property except Enabled checks this first and throws
+                // Every property except Enabled and RightToLeft checks this first and throws
                 // InvalidActiveXStateException, not a NullReferenceException.
                 if ((this.ocx == null))
                 {
@@ -564,7 +564,7 @@ namespace AxEXG2ANTTLib
         {
             // The getter reads the control only when it exists and PropsValid() holds. Otherwise
             // it returns the host's own Enabled flag, so this property never throws, unlike every
-            // other property in this class.
+            // other property in this class but RightToLeft.
             get
             {
                 // Both checks are needed: the control instance can exist while PropsValid() is

@@ -5,8 +5,9 @@ namespace AxEXG2ANTTLib
     public partial class AxG2antt : System.Windows.Forms.AxHost
     {
         /// <summary>
-        /// Every property in this class except RightToLeft follows one rule. If ocx is null, both
-        /// get and set throw InvalidActiveXStateException, naming the property and the access kind.
+        /// Every property in this class except RightToLeft and Enabled follows one rule. If ocx is
+        /// null, both get and set throw InvalidActiveXStateException, naming the property and the
+        /// access kind.
         /// Nothing is cached or deferred, so values can only be read or set once the control is
         /// loaded. Hidden keeps the designer from writing the value into generated code, so set
         /// these in code after the control exists.

@@ -224,8 +224,8 @@ namespace EXG2ANTTLib
             set;
         }
         /// <summary>
-        /// Only the let accessor is declared, so the filter bar font is write-only through this
-        /// interface.
+        /// Sets the filter bar font by value. The FilterBarFont property below reads it back and
+        /// sets it by reference.
         /// </summary>
         [System.Runtime.InteropServices.DispId(51)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
