@@ -2,11 +2,11 @@ namespace EXG2ANTTLib {
     
     
     /// <summary>
-    /// 4160 = 0x1040, which is TypeLibTypeFlags FDispatchable | FDual, so members can be called
-    /// through IDispatch or the vtable. Member order must match the COM vtable.
+    /// FDispatchable | FDual: members can be called through IDispatch or the vtable. Member order
+    /// must match the COM vtable.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("7DB8A518-97F8-4192-A4B1-09EDF5DDE790")]
     public interface IAppearance : System.Collections.IEnumerable {
         
@@ -26,7 +26,7 @@ namespace EXG2ANTTLib {
         /// foreach works on the collection. TypeLibFunc 1 marks the member restricted.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         new System.Collections.IEnumerator GetEnumerator();
     }

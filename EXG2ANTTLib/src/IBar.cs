@@ -2,10 +2,10 @@ namespace EXG2ANTTLib {
     
     
     /// <summary>
-    /// 4288 = 0x10C0, which adds FNonExtensible to FDispatchable | FDual.
+    /// FNonExtensible is added to FDispatchable | FDual.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("8765653E-95ED-49C9-AA39-3272D6C45AD5")]
     public interface IBar {
         

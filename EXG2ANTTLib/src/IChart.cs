@@ -10,7 +10,7 @@ namespace EXG2ANTTLib
     /// since calls are dispatched by these ids and a wrong value reaches a different member.
     /// </summary>
     [Guid("EC18330C-FA12-4B63-BC15-E796F1DF80D6")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IChart
     {

@@ -6,7 +6,7 @@ namespace EXG2ANTTLib
     /// <summary>
     /// Exposes only ShowFilter; other column members are reached through the Column coclass type.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("4FB3E531-AEF4-44D0-B1A7-1B7A067E6F3A")]
     [ComImport]
     public interface IColumn

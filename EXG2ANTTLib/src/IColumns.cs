@@ -8,7 +8,7 @@ namespace EXG2ANTTLib
     /// Enumerable column collection; GetEnumerator is bridged from IEnumVARIANT by the framework
     /// marshaler.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("54C7573A-A13E-433E-B237-8F2C6AC3B138")]
     [ComImport]
     public interface IColumns : IEnumerable
@@ -31,7 +31,7 @@ namespace EXG2ANTTLib
         /// </summary>
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         /// <summary>

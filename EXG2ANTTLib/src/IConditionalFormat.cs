@@ -10,7 +10,7 @@ namespace EXG2ANTTLib
     /// members are declared here.
     /// </summary>
     [DefaultMember("Expression")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("288ACC7A-9A50-4FA8-92B0-0CEE4CF89F8D")]
     [ComImport]
     public interface IConditionalFormat

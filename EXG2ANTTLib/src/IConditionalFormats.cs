@@ -8,7 +8,7 @@ namespace EXG2ANTTLib
     /// Collection of conditional formats, each found by an optional Key.
     /// </summary>
     [Guid("CCF1E56C-A35D-4025-86AD-F03C7959AC92")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IConditionalFormats : IEnumerable
     {
@@ -16,7 +16,7 @@ namespace EXG2ANTTLib
         /// DISPID_NEWENUM (-4) with the enumerator marshaler lets foreach walk the formats.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();

@@ -10,7 +10,7 @@ namespace EXG2ANTTLib
     /// <summary>IItems interface of the Items object</summary>
     [ComImport()]
     [Guid("0F5E00D9-207C-4A4C-8D93-0E5424ED2890")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IItems : System.Collections.IEnumerable
     {
         
@@ -588,7 +588,7 @@ namespace EXG2ANTTLib
         /// <param name="ColIndex">OLE_OPTINAL+OLE_DEFAULT VARIANT</param>
         [DispId(156)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         object get_Cells([MarshalAs(UnmanagedType.Struct)] object ColIndex);
         
@@ -671,7 +671,7 @@ namespace EXG2ANTTLib
         
         /// <summary>GetEnumerator method of the Items object</summary>
         [DispId(-4)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
             "")]

@@ -7,7 +7,7 @@ namespace EXG2ANTTLib
 	/// <summary>
 	/// Interface ILevel 
 	/// </summary>
-	[TypeLibType(((System.Int16)(4288)))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("DCE567A3-6E98-42A4-8C5D-487C38DE183C")]
 	[ComImport()]
 	public interface ILevel

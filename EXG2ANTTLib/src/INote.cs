@@ -9,7 +9,7 @@ namespace EXG2ANTTLib
 	/// Interface INote 
 	/// </summary>
 	[Guid("635805F9-FA35-44F7-9CD2-3FD3EF96EC5C")]
-	[TypeLibType(((System.Int16)(4288)))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport()]
 	public interface INote
 	{

@@ -11,7 +11,7 @@ namespace EXG2ANTTLib
 	/// IEnumerable.GetEnumerator, which routes enumeration through this COM member.
 	/// </summary>
 	[Guid("7FBBA9CF-F49E-4C91-BAEF-2CFB73AF98D5")]
-	[TypeLibType(((System.Int16)(4288)))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport()]
 	public interface INotes : IEnumerable
 	{
@@ -19,7 +19,7 @@ namespace EXG2ANTTLib
 		/// <summary>
 		/// Enumerates all notes.
 		/// </summary>
-		[TypeLibFunc(((System.Int16)(1)))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomM" +
 			"arshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -9,7 +9,7 @@ namespace EXG2ANTTLib
 	///InsideZooms class 
 	/// </summary>
 	[Guid("B6528DA9-8C75-4389-9B72-EE8A8C2BABA3")]
-	[TypeLibType(((System.Int16)(2)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class InsideZoomsClass : IInsideZooms, InsideZooms, IEnumerable
@@ -37,7 +37,7 @@ namespace EXG2ANTTLib
 		/// <summary>
 		/// Enumerates all inside zooms.
 		/// </summary>
-		[TypeLibFunc(((System.Int16)(1)))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomM" +
 			"arshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

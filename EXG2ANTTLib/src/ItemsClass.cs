@@ -14,7 +14,7 @@ namespace EXG2ANTTLib {
     /// </summary>
     [ClassInterface((short)0)]
     [ComImport, Guid("1801677D-52FE-4759-B10A-C4FE70EAE035")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ItemsClass : IItems, Items, System.Collections.IEnumerable {
         /// <summary>
         /// Row handles (HITEM) and cell handles (HCELL) both travel as plain int. ComAliasName is
@@ -425,14 +425,13 @@ namespace EXG2ANTTLib {
         public virtual extern int get_CellChecked(int RadioGroup);
 
         /// <summary>
-        /// TypeLibFunc 0x41 combines restricted (0x1) and hidden (0x40), so type-library browsers
-        /// hide this member. The result comes back as a raw IUnknown typed as object, and callers
-        /// must cast it to the interface they need.
+        /// Restricted and hidden, so type-library browsers hide this member. The result comes back as
+        /// a raw IUnknown typed as object, and callers must cast it to the interface they need.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         [DispId(156)]
-        [TypeLibFunc(0x41)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern object get_Cells([MarshalAs(UnmanagedType.Struct)] object ColIndex);
 
         /// <summary>
@@ -506,13 +505,13 @@ namespace EXG2ANTTLib {
         /// EnumeratorToEnumVariantMarshaler adapts it to IEnumerator so that foreach works over
         /// this class through IEnumerable. The marshaler is named by its full assembly identity,
         /// and that identity must resolve at run time or the call fails. Elements come out as
-        /// object, holding whatever each VARIANT contained. 0x41 marks the member restricted and
-        /// hidden, as with get_Cells.
+        /// object, holding whatever each VARIANT contained. The member is restricted and hidden,
+        /// as get_Cells is.
         /// </summary>
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(0x41)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
 
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,11 +3,10 @@ namespace EXG2ANTTLib
     /// <summary>
     /// The control raises these events only through IDispatch::Invoke, so each member is matched by
     /// its DispId and not by its place in this list. The Guid must equal the source interface id in
-    /// the control's type library, or connecting a sink to the control will fail. TypeLibType 4096
-    /// is the FDispatchable flag.
+    /// the control's type library, or connecting a sink to the control will fail.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("4065FF77-BAB9-43A0-B375-AC485B2A7E32")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IG2anttEvents
