@@ -333,8 +333,7 @@ public partial class AxG2antt : AxHost
             // in step with the method name when renaming.
             throw new AxHost.InvalidActiveXStateException("get_EventParam", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        object ret = ocx.get_EventParam(parameter);
-        return ret;
+        return ocx.get_EventParam(parameter);
     }
 
     public virtual void set_EventParam(int parameter, object pVal)
@@ -359,8 +358,7 @@ public partial class AxG2antt : AxHost
         MethodInfo method = typeof(EXG2ANTTLib.IG2antt).GetMethod("get_WordFromPoint");
         // The argument array must match the interface signature in count and order: three values
         // plus Missing.Value for the reserved slot.
-        string ret = (string)method.Invoke(ocx, new object[]  { x, y, highlight, System.Reflection.Missing.Value });
-        return ret;
+        return (string)method.Invoke(ocx, new object[]  { x, y, highlight, System.Reflection.Missing.Value });
     }
 
     /// <summary>
@@ -373,8 +371,7 @@ public partial class AxG2antt : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_WordFromPoint", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string ret = ocx.get_WordFromPoint(x, y, highlight, reserved);
-        return ret;
+        return ocx.get_WordFromPoint(x, y, highlight, reserved);
     }
 
     public virtual void DiscardValidateValue()
@@ -414,8 +411,7 @@ public partial class AxG2antt : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("LoadXML", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool ret = ocx.LoadXML(source);
-        return ret;
+        return ocx.LoadXML(source);
     }
 
     /// <summary>
@@ -428,8 +424,7 @@ public partial class AxG2antt : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("SaveXML", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool ret = ocx.SaveXML(ref destination);
-        return ret;
+        return ocx.SaveXML(ref destination);
     }
 
     public virtual string get_ScrollOrderParts(EXG2ANTTLib.ScrollBarEnum scrollBar)
@@ -438,8 +433,7 @@ public partial class AxG2antt : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_ScrollOrderParts", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string ret = ocx.get_ScrollOrderParts(scrollBar);
-        return ret;
+        return ocx.get_ScrollOrderParts(scrollBar);
     }
 
     public virtual void set_ScrollOrderParts(EXG2ANTTLib.ScrollBarEnum scrollBar, string pVal)
@@ -457,8 +451,7 @@ public partial class AxG2antt : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_FormatAnchor", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string ret = ocx.get_FormatAnchor(@new);
-        return ret;
+        return ocx.get_FormatAnchor(@new);
     }
 
     public virtual void set_FormatAnchor(bool @new, string pVal)
@@ -476,8 +469,7 @@ public partial class AxG2antt : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_AnchorFromPoint", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string ret = ocx.get_AnchorFromPoint(x, y);
-        return ret;
+        return ocx.get_AnchorFromPoint(x, y);
     }
 
     public virtual void ShowToolTip(string toolTip)
@@ -513,8 +505,7 @@ public partial class AxG2antt : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_ScrollPartCaptionAlignment", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        EXG2ANTTLib.AlignmentEnum ret = ocx.get_ScrollPartCaptionAlignment(scrollBar, part);
-        return ret;
+        return ocx.get_ScrollPartCaptionAlignment(scrollBar, part);
     }
 
     public virtual void set_ScrollPartCaptionAlignment(EXG2ANTTLib.ScrollBarEnum scrollBar, EXG2ANTTLib.ScrollPartEnum part, EXG2ANTTLib.AlignmentEnum pVal)
@@ -535,8 +526,7 @@ public partial class AxG2antt : AxHost
         // Reflected like the other short overloads, but no Missing.Value is used here.
         MethodInfo method = typeof(EXG2ANTTLib.IG2antt).GetMethod("get_CopyTo");
         // The file argument is an empty string, so the control always receives a string for file.
-        object ret = method.Invoke(ocx, new object[]  { ""});
-        return ret;
+        return method.Invoke(ocx, new object[]  { ""});
     }
 
     public virtual object get_CopyTo(string file)
@@ -545,8 +535,7 @@ public partial class AxG2antt : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_CopyTo", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        object ret = ocx.get_CopyTo(file);
-        return ret;
+        return ocx.get_CopyTo(file);
     }
 
     public virtual void Copy()
@@ -564,8 +553,7 @@ public partial class AxG2antt : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_HTMLPicture", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        object ret = ocx.get_HTMLPicture(key);
-        return ret;
+        return ocx.get_HTMLPicture(key);
     }
 
     /// <summary>

@@ -55,8 +55,7 @@ namespace AxEXG2ANTTLib
             System.Reflection.MethodInfo method = typeof(EXG2ANTTLib.IG2antt).GetMethod("ExecuteTemplate");
             // Through reflection, an exception raised by the component arrives wrapped in
             // TargetInvocationException. The direct call in the next overload does not wrap it.
-            object result = method.Invoke(this.ocx, paramsArray);
-            return result;
+            return method.Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -68,8 +67,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExecuteTemplate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object result = ocx.ExecuteTemplate(template);
-            return result;
+            return ocx.ExecuteTemplate(template);
         }
         
         public virtual bool get_ScrollPartVisible(EXG2ANTTLib.ScrollBarEnum scrollBar, EXG2ANTTLib.ScrollPartEnum part)
@@ -78,8 +76,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ScrollPartVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.get_ScrollPartVisible(scrollBar, part);
-            return result;
+            return ocx.get_ScrollPartVisible(scrollBar, part);
         }
         
         public virtual void set_ScrollPartVisible(EXG2ANTTLib.ScrollBarEnum scrollBar, EXG2ANTTLib.ScrollPartEnum part, bool pVal)
@@ -97,8 +94,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ScrollPartEnable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.get_ScrollPartEnable(scrollBar, part);
-            return result;
+            return ocx.get_ScrollPartEnable(scrollBar, part);
         }
         
         public virtual void set_ScrollPartEnable(EXG2ANTTLib.ScrollBarEnum scrollBar, EXG2ANTTLib.ScrollPartEnum part, bool pVal)
@@ -116,8 +112,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ScrollPartCaption", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.get_ScrollPartCaption(scrollBar, part);
-            return result;
+            return ocx.get_ScrollPartCaption(scrollBar, part);
         }
         
         public virtual void set_ScrollPartCaption(EXG2ANTTLib.ScrollBarEnum scrollBar, EXG2ANTTLib.ScrollPartEnum part, string pVal)
@@ -135,8 +130,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ScrollToolTip", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.get_ScrollToolTip(scrollBar);
-            return result;
+            return ocx.get_ScrollToolTip(scrollBar);
         }
         
         public virtual void set_ScrollToolTip(EXG2ANTTLib.ScrollBarEnum scrollBar, string pVal)
@@ -158,8 +152,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("let_ScrollFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            stdole.IFontDisp ppFontTemp = ((stdole.IFontDisp)(System.Windows.Forms.AxHost.GetIFontFromFont(ppFont)));
-            ocx.let_ScrollFont(scrollBar, ppFontTemp);
+            ocx.let_ScrollFont(scrollBar, ((stdole.IFontDisp)(System.Windows.Forms.AxHost.GetIFontFromFont(ppFont))));
         }
         
         /// <summary>
@@ -172,8 +165,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ScrollFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            stdole.IFontDisp ppFont = ocx.get_ScrollFont(scrollBar);
-            return ((System.Drawing.Font)(System.Windows.Forms.AxHost.GetFontFromIFont(ppFont)));
+            return System.Windows.Forms.AxHost.GetFontFromIFont(ocx.get_ScrollFont(scrollBar));
         }
         
         /// <summary>
@@ -186,8 +178,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_ScrollFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            stdole.IFontDisp ppFontTemp = ((stdole.IFontDisp)(System.Windows.Forms.AxHost.GetIFontFromFont(ppFont)));
-            ocx.set_ScrollFont(scrollBar, ppFontTemp);
+            ocx.set_ScrollFont(scrollBar, ((stdole.IFontDisp)(System.Windows.Forms.AxHost.GetIFontFromFont(ppFont))));
         }
 
         public virtual int get_ScrollThumbSize(EXG2ANTTLib.ScrollBarEnum scrollBar)
@@ -196,8 +187,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ScrollThumbSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.get_ScrollThumbSize(scrollBar);
-            return result;
+            return ocx.get_ScrollThumbSize(scrollBar);
 
         }
 
@@ -245,8 +235,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_DefaultEditorOption", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object result = ocx.get_DefaultEditorOption(name);
-            return result;
+            return ocx.get_DefaultEditorOption(name);
         }
         
         public virtual void set_DefaultEditorOption(EXG2ANTTLib.EditorOptionEnum name, object pVal)
@@ -269,8 +258,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Background", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint result = ocx.get_Background(part);
-            return ((System.Drawing.Color)(System.Windows.Forms.AxHost.GetColorFromOleColor(((uint)(result)))));
+            return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx.get_Background(part));
         }
         
         /// <summary>
@@ -302,8 +290,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetItems", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object result = ocx.GetItems(options);
-            return result;
+            return ocx.GetItems(options);
         }
         
         /// <summary>
@@ -342,8 +329,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_HasButtonsCustom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.get_HasButtonsCustom(expanded);
-            return result;
+            return ocx.get_HasButtonsCustom(expanded);
         }
         
         public virtual void set_HasButtonsCustom(bool expanded, int pVal)
@@ -361,8 +347,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ScrollPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.get_ScrollPos(vertical);
-            return result;
+            return ocx.get_ScrollPos(vertical);
         }
         
         public virtual void set_ScrollPos(bool vertical, int pVal)
@@ -389,8 +374,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Description", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.get_Description(type);
-            return result;
+            return ocx.get_Description(type);
         }
         
         public virtual void set_Description(EXG2ANTTLib.DescriptionTypeEnum type, string pVal)
@@ -408,8 +392,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ColumnFromPoint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.get_ColumnFromPoint(x, y);
-            return result;
+            return ocx.get_ColumnFromPoint(x, y);
         }
         
         public virtual void ClearFilter()
@@ -431,8 +414,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ItemFromPoint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.get_ItemFromPoint(x, y, out colIndex, out hitTestInfo);
-            return result;
+            return ocx.get_ItemFromPoint(x, y, out colIndex, out hitTestInfo);
         }
         
         public virtual int get_CheckImage(EXG2ANTTLib.CheckStateEnum state)
@@ -441,8 +423,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CheckImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.get_CheckImage(state);
-            return result;
+            return ocx.get_CheckImage(state);
         }
         
         public virtual void set_CheckImage(EXG2ANTTLib.CheckStateEnum state, int pVal)
@@ -463,8 +444,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_RadioImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.get_RadioImage(@checked);
-            return result;
+            return ocx.get_RadioImage(@checked);
         }
         
         public virtual void set_RadioImage(bool @checked, int pVal)
@@ -500,8 +480,7 @@ namespace AxEXG2ANTTLib
                     Type.Missing,
                     Type.Missing};
             System.Reflection.MethodInfo method = typeof(EXG2ANTTLib.IG2antt).GetMethod("ReplaceIcon");
-            object result = method.Invoke(this.ocx, paramsArray);
-            return ((int)(result));
+            return (int)method.Invoke(this.ocx, paramsArray);
         }
         
         public virtual int ReplaceIcon(object icon, object index)
@@ -510,8 +489,7 @@ namespace AxEXG2ANTTLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReplaceIcon", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.ReplaceIcon(icon, index);
-            return result;
+            return ocx.ReplaceIcon(icon, index);
         }
         
         public virtual void Images(object handle)

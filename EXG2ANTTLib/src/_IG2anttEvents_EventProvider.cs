@@ -62,7 +62,7 @@ namespace EXG2ANTTLib
             // If the control does not offer this interface, the call fails with a COMException.
             // m_ConnectionPoint is then left null, so the next add_ call retries the lookup.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref _IG2anttEvents_Guid, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // A new list on every Init. The list and the connection point are always created
             // together here and cleared together when the last sink is removed.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
