@@ -16,24 +16,24 @@ namespace EXG2ANTTLib
         /// the interop layer turns it into a failed HRESULT for the component instead of a managed
         /// exception.
         /// </summary>
-        public void DateTimeChanged(System.DateTime a)
+        public void DateTimeChanged(System.DateTime DateTime)
         {
             if (null != this.m_DateTimeChangedDelegate)
             {
-                this.m_DateTimeChangedDelegate(a);
+                this.m_DateTimeChangedDelegate(DateTime);
             }
         }
 
         /// <summary>
-        /// d is passed by ref, so any value the handler writes is what the component reads after
-        /// the call returns. With no handler, d goes back exactly as the component sent it. The
-        /// same rule holds for every ref parameter in this class.
+        /// Cancel is passed by ref, so any value the handler writes is what the component reads
+        /// after the call returns. With no handler, Cancel goes back exactly as the component sent
+        /// it. The same rule holds for every ref parameter in this class.
         /// </summary>
-        public void BarParentChange(int a, object b, int c, ref bool d)
+        public void BarParentChange(int Item, object Key, int NewItem, ref bool Cancel)
         {
             if (null != this.m_BarParentChangeDelegate)
             {
-                this.m_BarParentChangeDelegate(a, b, c, ref d);
+                this.m_BarParentChangeDelegate(Item, Key, NewItem, ref Cancel);
             }
         }
 
@@ -45,114 +45,115 @@ namespace EXG2ANTTLib
             }
         }
 
-        public void HistogramBoundsChanged(int a, int b, int c, int d)
+        public void HistogramBoundsChanged(int X, int Y, int Width, int Height)
         {
             if (null != this.m_HistogramBoundsChangedDelegate)
             {
-                this.m_HistogramBoundsChangedDelegate(a, b, c, d);
+                this.m_HistogramBoundsChangedDelegate(X, Y, Width, Height);
             }
         }
 
         /// <summary>
-        /// e and f both travel back to the component. A handler may change either one, both or
-        /// neither.
+        /// LinkKey and Cancel both travel back to the component. A handler may change either one,
+        /// both or neither.
         /// </summary>
-        public void AllowLink(int a, object b, int c, object d, ref object e, ref bool f)
+        public void AllowLink(int StartItem, object StartBarKey, int EndItem, object EndBarKey, ref object LinkKey, ref bool Cancel)
         {
             if (null != this.m_AllowLinkDelegate)
             {
-                this.m_AllowLinkDelegate(a, b, c, d, ref e, ref f);
+                this.m_AllowLinkDelegate(StartItem, StartBarKey, EndItem, EndBarKey, ref LinkKey, ref Cancel);
             }
         }
 
-        public void BarResizing(int a, object b)
+        public void BarResizing(int Item, object Key)
         {
             if (null != this.m_BarResizingDelegate)
             {
-                this.m_BarResizingDelegate(a, b);
+                this.m_BarResizingDelegate(Item, Key);
             }
         }
 
-        public void ScrollButtonClick(EXG2ANTTLib.ScrollBarEnum a, EXG2ANTTLib.ScrollPartEnum b)
+        public void ScrollButtonClick(EXG2ANTTLib.ScrollBarEnum ScrollBar, EXG2ANTTLib.ScrollPartEnum ScrollPart)
         {
             if (null != this.m_ScrollButtonClickDelegate)
             {
-                this.m_ScrollButtonClickDelegate(a, b);
+                this.m_ScrollButtonClickDelegate(ScrollBar, ScrollPart);
             }
         }
 
-        public void AnchorClick(string a, string b)
+        public void AnchorClick(string AnchorID, string Options)
         {
             if (null != this.m_AnchorClickDelegate)
             {
-                this.m_AnchorClickDelegate(a, b);
+                this.m_AnchorClickDelegate(AnchorID, Options);
             }
         }
 
-        public void Event(int a)
+        public void Event(int EventID)
         {
             if (null != this.m_EventDelegate)
             {
-                this.m_EventDelegate(a);
+                this.m_EventDelegate(EventID);
             }
         }
 
         /// <summary>
-        /// b is the only argument returned to the component. Changes the handler makes to the other
-        /// arguments stay local.
+        /// Effect is the only argument returned to the component. Changes the handler makes to the
+        /// other arguments stay local.
         /// </summary>
-        public void OLEDragOver(EXG2ANTTLib.ExDataObject a, ref int b, short c, short d, int e, int f, short g)
+        public void OLEDragOver(EXG2ANTTLib.ExDataObject Data, ref int Effect, short Button, short Shift, int X, int Y, short State)
         {
             if (null != this.m_OLEDragOverDelegate)
             {
-                this.m_OLEDragOverDelegate(a, ref b, c, d, e, f, g);
+                this.m_OLEDragOverDelegate(Data, ref Effect, Button, Shift, X, Y, State);
             }
         }
 
-        public void OLEDragDrop(EXG2ANTTLib.ExDataObject a, ref int b, short c, short d, int e, int f)
+        public void OLEDragDrop(EXG2ANTTLib.ExDataObject Data, ref int Effect, short Button, short Shift, int X, int Y)
         {
             if (null != this.m_OLEDragDropDelegate)
             {
-                this.m_OLEDragDropDelegate(a, ref b, c, d, e, f);
+                this.m_OLEDragDropDelegate(Data, ref Effect, Button, Shift, X, Y);
             }
         }
 
         /// <summary>
-        /// b is ref and comes back to the component after the call. a is passed by value.
+        /// AllowedEffects is ref and comes back to the component after the call. Data is passed by
+        /// value.
         /// </summary>
-        public void OLEStartDrag(EXG2ANTTLib.ExDataObject a, ref int b)
+        public void OLEStartDrag(EXG2ANTTLib.ExDataObject Data, ref int AllowedEffects)
         {
             if (null != this.m_OLEStartDragDelegate)
             {
-                this.m_OLEStartDragDelegate(a, ref b);
+                this.m_OLEStartDragDelegate(Data, ref AllowedEffects);
             }
         }
 
-        public void OLECompleteDrag(int a)
+        public void OLECompleteDrag(int Effect)
         {
             if (null != this.m_OLECompleteDragDelegate)
             {
-                this.m_OLECompleteDragDelegate(a);
+                this.m_OLECompleteDragDelegate(Effect);
             }
         }
 
         /// <summary>
-        /// b is ref, so the component reads back whatever the handler leaves in it. With no
-        /// handler, b keeps the value the component sent.
+        /// DefaultCursors is ref, so the component reads back whatever the handler leaves in it.
+        /// With no handler, DefaultCursors keeps the value the component sent.
         /// </summary>
-        public void OLEGiveFeedback(int a, ref bool b)
+        public void OLEGiveFeedback(int Effect, ref bool DefaultCursors)
         {
             if (null != this.m_OLEGiveFeedbackDelegate)
             {
-                this.m_OLEGiveFeedbackDelegate(a, ref b);
+                this.m_OLEGiveFeedbackDelegate(Effect, ref DefaultCursors);
             }
         }
 
-        public void OLESetData(EXG2ANTTLib.ExDataObject a, short b)
+        public void OLESetData(EXG2ANTTLib.ExDataObject Data, short Format)
         {
             if (null != this.m_OLESetDataDelegate)
             {
-                this.m_OLESetDataDelegate(a, b);
+                this.m_OLESetDataDelegate(Data, Format);
             }
         }
 
@@ -164,47 +165,48 @@ namespace EXG2ANTTLib
             }
         }
 
-        public void ChartStartChanging(EXG2ANTTLib.BarOperationEnum a)
+        public void ChartStartChanging(EXG2ANTTLib.BarOperationEnum Operation)
         {
             if (null != this.m_ChartStartChangingDelegate)
             {
-                this.m_ChartStartChangingDelegate(a);
+                this.m_ChartStartChangingDelegate(Operation);
             }
         }
 
-        public void ChartEndChanging(EXG2ANTTLib.BarOperationEnum a)
+        public void ChartEndChanging(EXG2ANTTLib.BarOperationEnum Operation)
         {
             if (null != this.m_ChartEndChangingDelegate)
             {
-                this.m_ChartEndChangingDelegate(a);
+                this.m_ChartEndChangingDelegate(Operation);
             }
         }
 
-        public void InsideZoom(System.DateTime a)
+        public void InsideZoom(System.DateTime DateTime)
         {
             if (null != this.m_InsideZoomDelegate)
             {
-                this.m_InsideZoomDelegate(a);
+                this.m_InsideZoomDelegate(DateTime);
             }
         }
 
         /// <summary>
-        /// c through g are ref, so the component reads all five back after the handler returns. a
-        /// and b are passed by value, so changing them inside the handler has no effect outside it.
+        /// X through Cancel are ref, so the component reads all five back after the handler
+        /// returns. Part and hDC are passed by value, so changing them inside the handler has no
+        /// effect outside it.
         /// </summary>
-        public void BeforeDrawPart(EXG2ANTTLib.DrawPartEnum a, int b, ref int c, ref int d, ref int e, ref int f, ref bool g)
+        public void BeforeDrawPart(EXG2ANTTLib.DrawPartEnum Part, int hDC, ref int X, ref int Y, ref int Width, ref int Height, ref bool Cancel)
         {
             if (null != this.m_BeforeDrawPartDelegate)
             {
-                this.m_BeforeDrawPartDelegate(a, b, ref c, ref d, ref e, ref f, ref g);
+                this.m_BeforeDrawPartDelegate(Part, hDC, ref X, ref Y, ref Width, ref Height, ref Cancel);
             }
         }
 
-        public void AfterDrawPart(EXG2ANTTLib.DrawPartEnum a, int b, int c, int d, int e, int f)
+        public void AfterDrawPart(EXG2ANTTLib.DrawPartEnum Part, int hDC, int X, int Y, int Width, int Height)
         {
             if (null != this.m_AfterDrawPartDelegate)
             {
-                this.m_AfterDrawPartDelegate(a, b, c, d, e, f);
+                this.m_AfterDrawPartDelegate(Part, hDC, X, Y, Width, Height);
             }
         }
 
@@ -217,77 +219,78 @@ namespace EXG2ANTTLib
         }
 
         /// <summary>
-        /// c is the only value returned to the component. Leaving it untouched hands back the
+        /// Cancel is the only value returned to the component. Leaving it untouched hands back the
         /// component's own value.
         /// </summary>
-        public void Edit(int a, int b, ref bool c)
+        public void Edit(int Item, int ColIndex, ref bool Cancel)
         {
             if (null != this.m_EditDelegate)
             {
-                this.m_EditDelegate(a, b, ref c);
+                this.m_EditDelegate(Item, ColIndex, ref Cancel);
             }
         }
 
-        public void ButtonClick(int a, int b, object c)
+        public void ButtonClick(int Item, int ColIndex, object Key)
         {
             if (null != this.m_ButtonClickDelegate)
             {
-                this.m_ButtonClickDelegate(a, b, c);
+                this.m_ButtonClickDelegate(Item, ColIndex, Key);
             }
         }
 
         /// <summary>
-        /// c is a ref object, so the handler may replace it with a value of another type. Whatever
-        /// c holds when the handler returns is what the component receives.
+        /// NewValue is a ref object, so the handler may replace it with a value of another type.
+        /// Whatever NewValue holds when the handler returns is what the component receives.
         /// </summary>
-        public void Change(int a, int b, ref object c)
+        public void Change(int Item, int ColIndex, ref object NewValue)
         {
             if (null != this.m_ChangeDelegate)
             {
-                this.m_ChangeDelegate(a, b, ref c);
+                this.m_ChangeDelegate(Item, ColIndex, ref NewValue);
             }
         }
 
-        public void Error(int a, string b)
+        public void Error(int Error, string Description)
         {
             if (null != this.m_ErrorDelegate)
             {
-                this.m_ErrorDelegate(a, b);
+                this.m_ErrorDelegate(Error, Description);
             }
         }
 
         /// <summary>
-        /// d is the only value returned to the component. a, b and c are passed by value.
+        /// Cancel is the only value returned to the component. Item, ColIndex and NewValue are
+        /// passed by value.
         /// </summary>
-        public void ValidateValue(int a, int b, object c, ref bool d)
+        public void ValidateValue(int Item, int ColIndex, object NewValue, ref bool Cancel)
         {
             if (null != this.m_ValidateValueDelegate)
             {
-                this.m_ValidateValueDelegate(a, b, c, ref d);
+                this.m_ValidateValueDelegate(Item, ColIndex, NewValue, ref Cancel);
             }
         }
 
-        public void UserEditorOpen(object a, int b, int c)
+        public void UserEditorOpen(object Object, int Item, int ColIndex)
         {
             if (null != this.m_UserEditorOpenDelegate)
             {
-                this.m_UserEditorOpenDelegate(a, b, c);
+                this.m_UserEditorOpenDelegate(Object, Item, ColIndex);
             }
         }
 
-        public void UserEditorClose(object a, int b, int c)
+        public void UserEditorClose(object Object, int Item, int ColIndex)
         {
             if (null != this.m_UserEditorCloseDelegate)
             {
-                this.m_UserEditorCloseDelegate(a, b, c);
+                this.m_UserEditorCloseDelegate(Object, Item, ColIndex);
             }
         }
 
-        public void UserEditorOleEvent(object a, EXG2ANTTLib.OleEvent b, ref bool c, int d, int e)
+        public void UserEditorOleEvent(object Object, EXG2ANTTLib.OleEvent Ev, ref bool CloseEditor, int Item, int ColIndex)
         {
             if (null != this.m_UserEditorOleEventDelegate)
             {
-                this.m_UserEditorOleEventDelegate(a, b, ref c, d, e);
+                this.m_UserEditorOleEventDelegate(Object, Ev, ref CloseEditor, Item, ColIndex);
             }
         }
 
@@ -315,27 +318,27 @@ namespace EXG2ANTTLib
             }
         }
 
-        public void BarResize(int a, object b)
+        public void BarResize(int Item, object Key)
         {
             if (null != this.m_BarResizeDelegate)
             {
-                this.m_BarResizeDelegate(a, b);
+                this.m_BarResizeDelegate(Item, Key);
             }
         }
 
-        public void CreateBar(int a, System.DateTime b, System.DateTime c)
+        public void CreateBar(int Item, System.DateTime DateStart, System.DateTime DateEnd)
         {
             if (null != this.m_CreateBarDelegate)
             {
-                this.m_CreateBarDelegate(a, b, c);
+                this.m_CreateBarDelegate(Item, DateStart, DateEnd);
             }
         }
 
-        public void AddLink(string a)
+        public void AddLink(string LinkKey)
         {
             if (null != this.m_AddLinkDelegate)
             {
-                this.m_AddLinkDelegate(a);
+                this.m_AddLinkDelegate(LinkKey);
             }
         }
 
@@ -348,34 +351,34 @@ namespace EXG2ANTTLib
         }
 
         /// <summary>
-        /// a is a ref short, so the handler can change the value handed back for this key event. b
-        /// is passed by value and only informs the handler.
+        /// KeyCode is a ref short, so the handler can change the value handed back for this key
+        /// event. Shift is passed by value and only informs the handler.
         /// </summary>
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short KeyCode, short Shift)
         {
             if (null != this.m_KeyDownDelegate)
             {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref KeyCode, Shift);
             }
         }
 
-        public void KeyUp(ref short a, short b)
+        public void KeyUp(ref short KeyCode, short Shift)
         {
             if (null != this.m_KeyUpDelegate)
             {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref KeyCode, Shift);
             }
         }
 
         /// <summary>
-        /// a is the only argument, and it is ref. A value the handler writes replaces the one the
-        /// component sent.
+        /// KeyAscii is the only argument, and it is ref. A value the handler writes replaces the one
+        /// the component sent.
         /// </summary>
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short KeyAscii)
         {
             if (null != this.m_KeyPressDelegate)
             {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref KeyAscii);
             }
         }
 
@@ -387,75 +390,75 @@ namespace EXG2ANTTLib
             }
         }
 
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short Button, short Shift, int X, int Y)
         {
             if (null != this.m_MouseMoveDelegate)
             {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(Button, Shift, X, Y);
             }
         }
 
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short Button, short Shift, int X, int Y)
         {
             if (null != this.m_MouseDownDelegate)
             {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(Button, Shift, X, Y);
             }
         }
 
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short Button, short Shift, int X, int Y)
         {
             if (null != this.m_MouseUpDelegate)
             {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(Button, Shift, X, Y);
             }
         }
 
-        public void DblClick(short a, int b, int c)
+        public void DblClick(short Shift, int X, int Y)
         {
             if (null != this.m_DblClickDelegate)
             {
-                this.m_DblClickDelegate(a, b, c);
+                this.m_DblClickDelegate(Shift, X, Y);
             }
         }
 
-        public void AddItem(int a)
+        public void AddItem(int Item)
         {
             if (null != this.m_AddItemDelegate)
             {
-                this.m_AddItemDelegate(a);
+                this.m_AddItemDelegate(Item);
             }
         }
 
-        public void RemoveItem(int a)
+        public void RemoveItem(int Item)
         {
             if (null != this.m_RemoveItemDelegate)
             {
-                this.m_RemoveItemDelegate(a);
+                this.m_RemoveItemDelegate(Item);
             }
         }
 
-        public void ColumnClick(EXG2ANTTLib.Column a)
+        public void ColumnClick(EXG2ANTTLib.Column Column)
         {
             if (null != this.m_ColumnClickDelegate)
             {
-                this.m_ColumnClickDelegate(a);
+                this.m_ColumnClickDelegate(Column);
             }
         }
 
-        public void CellImageClick(int a, int b)
+        public void CellImageClick(int Item, int ColIndex)
         {
             if (null != this.m_CellImageClickDelegate)
             {
-                this.m_CellImageClickDelegate(a, b);
+                this.m_CellImageClickDelegate(Item, ColIndex);
             }
         }
 
-        public void CellStateChanged(int a, int b)
+        public void CellStateChanged(int Item, int ColIndex)
         {
             if (null != this.m_CellStateChangedDelegate)
             {
-                this.m_CellStateChangedDelegate(a, b);
+                this.m_CellStateChangedDelegate(Item, ColIndex);
             }
         }
 
@@ -467,35 +470,35 @@ namespace EXG2ANTTLib
             }
         }
 
-        public void AddColumn(EXG2ANTTLib.Column a)
+        public void AddColumn(EXG2ANTTLib.Column Column)
         {
             if (null != this.m_AddColumnDelegate)
             {
-                this.m_AddColumnDelegate(a);
+                this.m_AddColumnDelegate(Column);
             }
         }
 
-        public void RemoveColumn(EXG2ANTTLib.Column a)
+        public void RemoveColumn(EXG2ANTTLib.Column Column)
         {
             if (null != this.m_RemoveColumnDelegate)
             {
-                this.m_RemoveColumnDelegate(a);
+                this.m_RemoveColumnDelegate(Column);
             }
         }
 
-        public void OversizeChanged(bool a, int b)
+        public void OversizeChanged(bool Horizontal, int NewVal)
         {
             if (null != this.m_OversizeChangedDelegate)
             {
-                this.m_OversizeChangedDelegate(a, b);
+                this.m_OversizeChangedDelegate(Horizontal, NewVal);
             }
         }
 
-        public void OffsetChanged(bool a, int b)
+        public void OffsetChanged(bool Horizontal, int NewVal)
         {
             if (null != this.m_OffsetChangedDelegate)
             {
-                this.m_OffsetChangedDelegate(a, b);
+                this.m_OffsetChangedDelegate(Horizontal, NewVal);
             }
         }
 
@@ -511,39 +514,39 @@ namespace EXG2ANTTLib
         /// As in Change, c is a ref object and the handler may replace it. The value left in c
         /// after the call is what goes back to the component.
         /// </summary>
-        public void FormatColumn(int a, int b, ref object c)
+        public void FormatColumn(int Item, int ColIndex, ref object Value)
         {
             if (null != this.m_FormatColumnDelegate)
             {
-                this.m_FormatColumnDelegate(a, b, ref c);
+                this.m_FormatColumnDelegate(Item, ColIndex, ref Value);
             }
         }
 
         /// <summary>
-        /// b is the only argument returned to the component. The handler may leave it alone or
+        /// Cancel is the only argument returned to the component. The handler may leave it alone or
         /// replace it.
         /// </summary>
-        public void BeforeExpandItem(int a, ref object b)
+        public void BeforeExpandItem(int Item, ref object Cancel)
         {
             if (null != this.m_BeforeExpandItemDelegate)
             {
-                this.m_BeforeExpandItemDelegate(a, ref b);
+                this.m_BeforeExpandItemDelegate(Item, ref Cancel);
             }
         }
 
-        public void AfterExpandItem(int a)
+        public void AfterExpandItem(int Item)
         {
             if (null != this.m_AfterExpandItemDelegate)
             {
-                this.m_AfterExpandItemDelegate(a);
+                this.m_AfterExpandItemDelegate(Item);
             }
         }
 
-        public void ItemOleEvent(int a, EXG2ANTTLib.OleEvent b)
+        public void ItemOleEvent(int Item, EXG2ANTTLib.OleEvent Ev)
         {
             if (null != this.m_ItemOleEventDelegate)
             {
-                this.m_ItemOleEventDelegate(a, b);
+                this.m_ItemOleEventDelegate(Item, Ev);
             }
         }
 
@@ -555,11 +558,11 @@ namespace EXG2ANTTLib
             }
         }
 
-        public void HyperLinkClick(int a, int b)
+        public void HyperLinkClick(int Item, int ColIndex)
         {
             if (null != this.m_HyperLinkClickDelegate)
             {
-                this.m_HyperLinkClickDelegate(a, b);
+                this.m_HyperLinkClickDelegate(Item, ColIndex);
             }
         }
 
@@ -580,14 +583,14 @@ namespace EXG2ANTTLib
         }
 
         /// <summary>
-        /// c, d and e are written back to the component. f and g are passed by value and only carry
-        /// information to the handler.
+        /// Visible, X and Y are written back to the component. CX and CY are passed by value and
+        /// only carry information to the handler.
         /// </summary>
-        public void ToolTip(int a, int b, ref bool c, ref int d, ref int e, int f, int g)
+        public void ToolTip(int Item, int ColIndex, ref bool Visible, ref int X, ref int Y, int CX, int CY)
         {
             if (null != this.m_ToolTipDelegate)
             {
-                this.m_ToolTipDelegate(a, b, ref c, ref d, ref e, f, g);
+                this.m_ToolTipDelegate(Item, ColIndex, ref Visible, ref X, ref Y, CX, CY);
             }
         }
 
