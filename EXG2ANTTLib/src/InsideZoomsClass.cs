@@ -39,8 +39,7 @@ namespace EXG2ANTTLib
 		/// </summary>
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
-		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomM" +
-			"arshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
 	}
 }
